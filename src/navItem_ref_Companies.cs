@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 
 using Kernel.Data;
-using Kernel.Utils;
 using Navigator;
 using UnitSystems;
 using MeasureUnits;
@@ -628,7 +627,7 @@ namespace References
 			// Покажем те только организации, которые принадлежат выбранному типу
 			// в списке типов организаций
 			
-			DMObjectList Objects = Organization.Objects(DataManager);
+			DMObjectList Objects = DataModel.Organization.Objects(DataManager);
 			// A list row index past the end of the object list yields null, and the row is then
 			// hidden.
 			Organization Organization =
@@ -652,7 +651,7 @@ namespace References
 			// Скроем в таблице типов организаций тип
 			// "Представительство нерезидента"
 			
-			DMObjectList Objects = OrganizationType.Objects(DataManager);
+			DMObjectList Objects = DataModel.OrganizationType.Objects(DataManager);
 			OrganizationType OrganizationType =
 				Objects != null && e.ListSourceRow < Objects.Count ?
 				Objects[e.ListSourceRow] as OrganizationType : null;

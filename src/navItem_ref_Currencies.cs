@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Core;
 using DevExpress.XtraEditors;
 
 namespace References

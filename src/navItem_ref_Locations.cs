@@ -50,7 +50,7 @@ namespace References
         {
             // load and check completeness of all location objects
 
-            foreach (Location l in Location.Objects(DataManager))
+            foreach (Location l in DataModel.Location.Objects(DataManager))
                 l.Check();
         }
 
@@ -61,7 +61,7 @@ namespace References
         {
             if (gc == rshp_DM_Locations)
             {
-                Location l = Location.New(DataManager);
+                Location l = DataModel.Location.New(DataManager);
 
                 Location fo =
                     ((gc.MainView as DevExpress.XtraGrid.Views.Base.ColumnView).GetFocusedRow() as Location);

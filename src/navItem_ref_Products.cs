@@ -9,7 +9,6 @@ using Navigator;
 using DataModel;
 using Kernel;
 using Kernel.Data;
-using Navigator.Action;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;

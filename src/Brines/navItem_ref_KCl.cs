@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using Navigator;
-using Core;
 using DataModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

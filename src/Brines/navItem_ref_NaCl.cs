@@ -6,10 +6,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Navigator;
-using Core;
-using DataObjects;
-using DataObjects.Resources;
-using DataObjects.Resources.Fluids;
 namespace References.Brines
 {
 	public partial class navItem_ref_NaCl : Navigator.uc_NavItemForm

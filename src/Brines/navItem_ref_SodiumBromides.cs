@@ -7,10 +7,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 
-using Core;
-using Core.DataModel;
-using Core.Authorization;
-using Core.Queries;
 
 using MeasureUnits;
 using UnitSystems;

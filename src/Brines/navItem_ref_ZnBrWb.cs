@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraEditors.Controls;
-using KEY = Navigator.uc_EditFormKindsData.KEY;
 using DevExpress.XtraEditors;
 using DataModel;
 
