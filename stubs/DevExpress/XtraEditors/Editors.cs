@@ -317,6 +317,7 @@ namespace DevExpress.XtraEditors
 			if (popup != null && popup.Visible)
 			{
 				popup.Close();
+				DropDowns.Release(popup);
 				Box.Focus();
 			}
 		}

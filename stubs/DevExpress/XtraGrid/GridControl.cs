@@ -90,6 +90,7 @@ namespace DevExpress.XtraGrid
 			table.DataError += (s, e) => e.ThrowException = false;
 			groupPanel = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 28, Visible = false, BackColor = SystemColors.ControlDark, Padding = new Padding(4, 3, 4, 0) };
 			navigator = new ControlNavigator { Dock = DockStyle.Bottom, Visible = false };
+			navigator.GotFocus += delegate { table.Focus(); }; // keys keep going to the rows after a navigator click
 			Controls.Add(table);
 			Controls.Add(groupPanel);
 			Controls.Add(navigator);
@@ -541,6 +542,7 @@ namespace DevExpress.XtraGrid
 			{
 				BaseEdit ed = v.ActiveEditor;
 				if (IsPopup && keyData == Keys.Enter && v.GetFocusedRow() != null) { PopupChoose(v.GetFocusedRow()); return true; }
+				if (IsPopup && keyData == Keys.Escape && Parent is ToolStripDropDown) { ((ToolStripDropDown)Parent).Close(); return true; }
 				if (ed != null)
 				{
 					TextBoxBase box = FindTextBox(ed);
