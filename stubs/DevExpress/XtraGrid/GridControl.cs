@@ -33,6 +33,10 @@ namespace DevExpress.XtraGrid
 			public Table(GridControl owner) { this.owner = owner; DoubleBuffered = true; }
 			protected override void OnHandleCreated(EventArgs e) { Quiet(() => base.OnHandleCreated(e)); }
 			protected override void OnVisibleChanged(EventArgs e) { Quiet(() => base.OnVisibleChanged(e)); }
+			protected override void OnPaint(PaintEventArgs e) { Unscroll(); base.OnPaint(e); }
+			static readonly System.Reflection.FieldInfo firstColumn = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			/// <summary>The columns fill the width, yet Mono scrolls sideways to a current cell in a last column that rounding made 1px too wide.</summary>
+			internal void Unscroll() { if (firstColumn != null && (int)firstColumn.GetValue(this) != 0) { firstColumn.SetValue(this, 0); HorizontalScrollingOffset = 0; Invalidate(); } }
 			void Quiet(Action a)
 			{
 				bool old = owner.syncing;
@@ -153,7 +157,8 @@ namespace DevExpress.XtraGrid
 		void OnListChanged(object sender, ListChangedEventArgs e)
 		{
 			if (View == null || IsInitializing) return;
-			View.RefreshRows(e.ListChangedType == ListChangedType.ItemAdded ? e.NewIndex : -1);
+			// an added row does not take the focus: screens read the focused row after adding one
+			View.RefreshRows(-1);
 		}
 
 		protected override void OnGotFocus(EventArgs e)
@@ -332,6 +337,7 @@ namespace DevExpress.XtraGrid
 				if (r < 0 || r >= table.RowCount || c >= table.Columns.Count) table.CurrentCell = null;
 				else if (table.CurrentCell == null || table.CurrentCell.RowIndex != r || table.CurrentCell.ColumnIndex != c)
 					table.CurrentCell = table[c, r];
+				table.Unscroll();
 			}
 			catch (InvalidOperationException) { }
 			finally { syncing = false; }

@@ -1,0 +1,398 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Globalization;
+using System.Reflection;
+using System.Windows.Forms;
+using DataModel;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using Kernel.Data;
+using Navigator;
+using Xunit;
+
+// the dialogs of two test classes must not run at once: WinForms under Mono is not safe across threads
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace References.Tests
+{
+	/// <summary>
+	/// The reference lists with lookups and grouping: Bit Models, Concessions, Oil Fields, Locations, Rig Types, Pump
+	/// Models and Surface Equipment Models, on a copy of the seed with a few countries, companies and fields.
+	/// </summary>
+	public class LookupListsTests
+	{
+		private readonly DataManager dm = Dialog.LoadSeed();
+		private readonly Dictionary<string, DMObject> o = new Dictionary<string, DMObject>();
+
+		public LookupListsTests()
+		{
+			Add("DM_Countries", "Russia");
+			Add("DM_Countries", "Kazakhstan");
+			foreach(string[] s in new[] { new[] { "Russia", "Tatarstan" }, new[] { "Russia", "Bashkortostan" }, new[] { "Kazakhstan", "Atyrau" } })
+				Set(o[s[1]] = ((Country)o[s[0]]).States.New(), "Name", s[1]);
+			Add("DM_Organizations", "Uralmash", "Country", "Russia");
+			Add("DM_Organizations", "KazDrill", "Country", "Kazakhstan");
+			Add("DM_BitTypes", "PDC");
+			Add("DM_BitTypes", "Roller cone");
+			Add("DM_Concessions", "Tengiz block", "Country", "Kazakhstan", "State", "Atyrau");
+			Add("DM_Concessions", "Almetyevsk block", "Country", "Russia", "State", "Tatarstan");
+			Add("DM_OilFields", "Tengiz", "Concession", "Tengiz block");
+			Add("DM_OilFields", "Romashkino", "Concession", "Almetyevsk block");
+			foreach(string list in new[] { "DM_PumpTypes", "DM_PumpActions", "DM_RigLocations", "DM_FirstSectionTypes" })
+				foreach(DMObject x in dm.GetObjects(list))
+					o[x.ToString()] = x;
+		}
+
+		#region Helpers
+
+		private DMObject Add(string list, string name, params string[] refs)
+		{
+			DMObject x = o[name] = dm.GetObjects(list).New();
+			Set(x, "Name", name);
+			for(int i = 0; i < refs.Length; i += 2)
+				Set(x, refs[i], o[refs[i + 1]]);
+			return x;
+		}
+
+		private static void Set(DMObject x, string key, object value)
+		{
+			TypeDescriptor.GetProperties(x)[key].SetValue(x, value);
+		}
+
+		private static object Get(DMObject x, string key)
+		{
+			return TypeDescriptor.GetProperties(x)[key].GetValue(x);
+		}
+
+		private static string Text(DMObject x, string key)
+		{
+			return Convert.ToString(Get(x, key), CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>The saved object of a list with the given name, read back from the data file.</summary>
+		private DMObject Saved(string list, string name)
+		{
+			foreach(DMObject x in DataManager.Load(dm.FileName).GetObjects(list))
+				if(x.ToString() == name)
+					return x;
+			return null;
+		}
+
+		private static ColumnView View(GridControl gc)
+		{
+			return (ColumnView)gc.MainView;
+		}
+
+		private static void Focus(GridControl gc, DMObject row)
+		{
+			View(gc).FocusedRowHandle = View(gc).GetRowHandle(((IList)gc.DataSource).IndexOf(row));
+		}
+
+		private static void Group(GridControl gc, params string[] columns)
+		{
+			foreach(string c in columns)
+				Dialog.FindColumn(View(gc), c).GroupIndex = View(gc).GroupCount;
+		}
+
+		private static IList Source(GridControl gc, string column)
+		{
+			return (IList)((RepositoryItemLookUpEditBase)Dialog.FindColumn(View(gc), column).ColumnEdit).DataSource;
+		}
+
+		/// <summary>The popup view of a grid lookup, shown over its source in a grid of its own.</summary>
+		private static ColumnView Popup(GridControl gc, string column)
+		{
+			RepositoryItemGridLookUpEdit gle = (RepositoryItemGridLookUpEdit)Dialog.FindColumn(View(gc), column).ColumnEdit;
+			new GridControl() { MainView = gle.View, DataSource = gle.DataSource };
+			return gle.View;
+		}
+
+		private static List<string> Rows(ColumnView view, string column)
+		{
+			List<string> rows = new List<string>();
+			for(int h = 0; h < view.RowCount; h++)
+				rows.Add(view.GetRowCellDisplayText(h, Dialog.FindColumn(view, column)));
+			return rows;
+		}
+
+		private static string Number(double d)
+		{
+			return d.ToString(CultureInfo.CurrentCulture);
+		}
+
+		/// <summary>Runs the action and closes the message box it shows; returns the box's text.</summary>
+		private static string MessageOf(Action action)
+		{
+			string text = null;
+			Timer timer = new Timer() { Interval = 50 };
+			timer.Tick += delegate
+			{
+				foreach(Form f in Application.OpenForms)
+					if(f.GetType().Name == "MessageBoxForm")
+					{
+						text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+						timer.Stop();
+						f.Close();
+						return;
+					}
+			};
+			timer.Start();
+			action();
+			timer.Dispose();
+			return text;
+		}
+
+		#endregion
+
+		[Fact]
+		public void BitModelsTakeTypeAndManufacturerFromLookupsKeepAnEmptyIadcAsNothingAndAreSaved()
+		{
+			Dialog.Run(dm, typeof(BitModel), null, form =>
+			{
+				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_BitModels");
+				Assert.Same(dm.GetObjects("DM_BitTypes"), Source(gc, "rshp_BitModel_BitType"));
+				Assert.Equal(new[] { "KazDrill", "Uralmash" }, Rows(Popup(gc, "rshp_BitModel_Manufacturer"), "attr_Organization_Name"));
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_BitModel_Name", "  BX-1 ");
+				Dialog.Type(gc, "rshp_BitModel_BitType", o["PDC"]);
+				Dialog.Type(gc, "rshp_BitModel_Manufacturer", o["Uralmash"]);
+				Dialog.Type(gc, "attr_BitModel_IADC", " 117 ");
+				Dialog.Type(gc, "attr_BitModel_IADC", "   ");
+				Group(gc, "rshp_BitModel_Manufacturer");
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_BitModel_Name", "BX-2");
+				Dialog.Click(form, "b_Ok");
+			});
+			DMObject bx1 = Saved("DM_BitModels", "BX-1");
+			Assert.Equal("PDC", Text(bx1, "BitType"));
+			Assert.Equal("Uralmash", Text(bx1, "Manufacturer"));
+			Assert.Null(Get(bx1, "IADC"));
+			Assert.Equal("Uralmash", Text(Saved("DM_BitModels", "BX-2"), "Manufacturer"));
+		}
+
+		[Fact]
+		public void ConcessionsChooseCountryAndAStateOfAnyCountryAndCopyTheGroupedCountry()
+		{
+			Dialog.Run(dm, typeof(Concession), null, form =>
+			{
+				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_Concessions");
+				Assert.Same(dm.GetObjects("DM_Countries"), Source(gc, "rshp_Concession_Country"));
+				Assert.Equal(new object[] { o["Tatarstan"], o["Bashkortostan"], o["Atyrau"] }, Source(gc, "rshp_Concession_State"));
+				Group(gc, "rshp_Concession_Country");
+				Focus(gc, o["Tengiz block"]);
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_Concession_Name", " Karachaganak ");
+				Dialog.Type(gc, "rshp_Concession_State", o["Atyrau"]);
+				Dialog.Click(form, "b_Ok");
+			});
+			DMObject saved = Saved("DM_Concessions", "Karachaganak");
+			Assert.Equal("Kazakhstan", Text(saved, "Country"));
+			Assert.Equal("Atyrau", Text(saved, "State"));
+		}
+
+		[Fact]
+		public void OilFieldsChooseAConcessionFromAPopupGroupedByCountryAndStateAndCopyTheGroupedConcession()
+		{
+			Dialog.Run(dm, typeof(OilField), null, form =>
+			{
+				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_OilFields");
+				ColumnView popup = Popup(gc, "rshp_OilField_Concession");
+				Assert.Equal(new[] { "Tengiz block", "Almetyevsk block" }, Rows(popup, "attr_Concession_Name"));
+				Assert.True(popup.IsGroupRow(-4));
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_OilField_Name", " Kashagan ");
+				Dialog.Type(gc, "rshp_OilField_Concession", o["Tengiz block"]);
+				Group(gc, "rshp_OilField_Concession");
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_OilField_Name", "Kashagan East");
+				Dialog.Click(form, "b_Ok");
+			});
+			Assert.Equal("Tengiz block", Text(Saved("DM_OilFields", "Kashagan"), "Concession"));
+			Assert.Equal("Tengiz block", Text(Saved("DM_OilFields", "Kashagan East"), "Concession"));
+		}
+
+		[Fact]
+		public void LocationsChooseAnOilFieldKeepMultiLineCommentsAndCopyTheGroupedOilField()
+		{
+			Dialog.Run(dm, typeof(Location), null, form =>
+			{
+				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_Locations");
+				Assert.Same(dm.GetObjects("DM_OilFields"), Source(gc, "rshp_Location_OilField"));
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_Location_Name", " Pad 7 ");
+				Dialog.Type(gc, "rshp_Location_OilField", o["Tengiz"]);
+				Dialog.Type(gc, "attr_Location_Comments", "North\r\nside");
+				Group(gc, "rshp_Location_OilField");
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_Location_Name", "Pad 8");
+				Dialog.Click(form, "b_Ok");
+			});
+			DMObject pad7 = Saved("DM_Locations", "Pad 7");
+			Assert.Equal("Tengiz", Text(pad7, "OilField"));
+			Assert.Equal("North\nside", Text(pad7, "Comments").Replace("\r\n", "\n"));
+			Assert.Equal("Tengiz", Text(Saved("DM_Locations", "Pad 8"), "OilField"));
+		}
+
+		[Fact]
+		public void RigTypesChooseLocationAndFirstSectionTypeFromTheSeedListsAndCopyBothWhenGrouped()
+		{
+			Dialog.Run(dm, typeof(RigType), null, form =>
+			{
+				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_RigTypes");
+				Assert.Same(dm.GetObjects("DM_RigLocations"), Source(gc, "rshp_RigType_RigLocation"));
+				Assert.Same(dm.GetObjects("DM_FirstSectionTypes"), Source(gc, "rshp_RigType_RigFirstSectionType"));
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_RigType_Name", " Uralmash 3000 ");
+				Dialog.Type(gc, "rshp_RigType_RigLocation", o["Offshore"]);
+				Dialog.Type(gc, "rshp_RigType_RigFirstSectionType", o["Surface casing"]);
+				Group(gc, "rshp_RigType_RigLocation", "rshp_RigType_RigFirstSectionType");
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_RigType_Name", "Uralmash 5000");
+				Dialog.Click(form, "b_Ok");
+			});
+			Assert.Equal("Offshore", Text(Saved("DM_RigTypes", "Uralmash 3000"), "RigLocation"));
+			DMObject copy = Saved("DM_RigTypes", "Uralmash 5000");
+			Assert.Equal("Offshore", Text(copy, "RigLocation"));
+			Assert.Equal("Surface casing", Text(copy, "RigFirstSectionType"));
+		}
+
+		[Fact]
+		public void PumpModelsStoreClearedNumbersAsZeroAndCopyManufacturerTypeAndActionWhenGrouped()
+		{
+			Dialog.Run(dm, typeof(PumpModel), null, form =>
+			{
+				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_PumpModels");
+				Assert.Equal(new[] { "KazDrill", "Uralmash" }, Rows(Popup(gc, "rshp_PumpModel_Manufacturer"), "attr_Organization_Name"));
+				Assert.Same(dm.GetObjects("DM_PumpActions"), Source(gc, "rshp_PumpModel_PumpAction"));
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_PumpModel_Name", " 8T-650 ");
+				Dialog.Type(gc, "rshp_PumpModel_Manufacturer", o["Uralmash"]);
+				Dialog.Type(gc, "rshp_PumpModel_PumpType", o["Triplex"]);
+				Dialog.Type(gc, "rshp_PumpModel_PumpAction", o["Single-acting"]);
+				Dialog.Type(gc, "attr_PumpModel_StrokeLength", Number(12.5));
+				Dialog.Type(gc, "attr_PumpModel_StrokeLength", "");
+				Dialog.Type(gc, "attr_PumpModel_RodDiameter", Number(3.5));
+				Group(gc, "rshp_PumpModel_Manufacturer", "rshp_PumpModel_PumpType", "rshp_PumpModel_PumpAction");
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_PumpModel_Name", "8T-800");
+				Dialog.Click(form, "b_Ok");
+			});
+			DMObject pump = Saved("DM_PumpModels", "8T-650");
+			Assert.Equal(0.0, Get(pump, "StrokeLength"));
+			Assert.Equal(3.5, Get(pump, "RodDiameter"));
+			DMObject copy = Saved("DM_PumpModels", "8T-800");
+			Assert.Equal(new[] { "Uralmash", "Triplex", "Single-acting" }, new[] { Text(copy, "Manufacturer"), Text(copy, "PumpType"), Text(copy, "PumpAction") });
+		}
+
+		[Fact]
+		public void SurfaceEquipmentModelsCreateTheirEquipmentOnTheFirstValueInOneUndoStepAndStoreClearedNumbersAsZero()
+		{
+			Dialog.Run(dm, typeof(RSEModel), null, form =>
+			{
+				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_RSEModels");
+				Dialog.Append(gc);
+				Dialog.Type(gc, "attr_RSEModel_Name", " Set A ");
+				DMObject model = (DMObject)View(gc).GetFocusedRow();
+				Dialog.Type(gc, "attr_RSE_StandPipeLength", Number(12.5));
+				Assert.Equal(12.5, View(gc).GetRowCellValue(View(gc).FocusedRowHandle, Dialog.FindColumn(View(gc), "attr_RSE_StandPipeLength")));
+				Dialog.Click(form, "b_Undo");
+				Assert.Null(Get(model, "RSE"));
+				Assert.Empty(dm.GetObjects("DM_RSE"));
+				Assert.Equal("Set A", model.ToString());
+				Dialog.Type(gc, "attr_RSE_StandPipeLength", Number(12.5));
+				Dialog.Type(gc, "attr_RSE_KellyID", Number(3.25));
+				Dialog.Type(gc, "attr_RSE_KellyID", "");
+				Dialog.Click(form, "b_Ok");
+			});
+			DMObject rse = (DMObject)Get(Saved("DM_RSEModels", "Set A"), "RSE");
+			Assert.Equal(12.5, Get(rse, "StandPipeLength"));
+			Assert.Equal(0.0, Get(rse, "KellyID"));
+			Assert.Null(Get(rse, "HoseID"));
+		}
+
+		[Fact]
+		public void GroupByBoxClearGroupingAndRowAutoHeightButtonsWorkOnEveryScreenThatHasThem()
+		{
+			Dialog.Run(dm, null, null, form =>
+			{
+				int clicked = 0;
+				foreach(NavButton b in form.R.Navigator.Items)
+					if(Array.IndexOf(new[] { "Bit Models", "Concessions", "Oil Fields", "Locations", "Rig Types", "Pump Models" }, b.Caption) >= 0)
+					{
+						form.R.Navigator.ActiveItem = b;
+						GridControl gc = Dialog.Find<GridControl>(b.Form, "rshp_DM_" + b.ControlName.Substring(12));
+						GridView view = (GridView)gc.MainView;
+						foreach(NavigatorCustomButton button in gc.EmbeddedNavigator.Buttons.CustomButtons)
+						{
+							bool panel = view.OptionsView.ShowGroupPanel, auto = view.OptionsView.RowAutoHeight;
+							view.Columns[1].GroupIndex = 0;
+							gc.EmbeddedNavigator.Buttons.DoClick(button);
+							Assert.Equal(panel != Equals(button.Tag, "GroupByBox"), view.OptionsView.ShowGroupPanel);
+							Assert.Equal(auto != Equals(button.Tag, "RowAutoHeight"), view.OptionsView.RowAutoHeight);
+							Assert.Equal(Equals(button.Tag, "ClearGrouping") ? 0 : 1, view.GroupCount);
+							clicked++;
+						}
+					}
+				Assert.Equal(13, clicked);
+			});
+		}
+
+		[Fact]
+		public void AnInvalidRowStopsTheSaveWithTheChecksMessageOnItsOwnScreen()
+		{
+			Dialog.Run(dm, typeof(BitModel), null, form =>
+			{
+				Dialog.Append(Dialog.Find<GridControl>(form, "rshp_DM_BitModels"));
+				Dialog.Type(Dialog.Find<GridControl>(form, "rshp_DM_BitModels"), "attr_BitModel_Name", "   ");
+				form.R.Navigator.ActiveItem = form.R.Navigator.Items.Find(b => b.Caption == "Concessions");
+				Assert.Equal("[BitModel].[Model] must not be empty.", MessageOf(() => Dialog.Click(form, "b_Save")));
+				Assert.Equal("Bit Models", form.R.Navigator.ActiveItem.Caption);
+			});
+			Assert.Empty(DataManager.Load(dm.FileName).GetObjects("DM_BitModels"));
+		}
+
+		[Fact]
+		public void ANewRowCopiesOnlyTheGroupedValuesOfTheFocusedDataRow()
+		{
+			Add("DM_BitModels", "BX-1", "BitType", "PDC", "Manufacturer", "Uralmash");
+			Dialog.Run(dm, typeof(BitModel), null, form =>
+			{
+				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_BitModels");
+				Func<string> added = () =>
+				{
+					Dialog.Append(gc);
+					DMObject row = (DMObject)View(gc).GetFocusedRow();
+					return Text(row, "BitType") + "/" + Text(row, "Manufacturer");
+				};
+				Focus(gc, o["BX-1"]);
+				Assert.Equal("/", added());
+				Group(gc, "rshp_BitModel_BitType");
+				Focus(gc, o["BX-1"]);
+				Assert.Equal("PDC/", added());
+				View(gc).FocusedRowHandle = -1;
+				Assert.Equal("/", added());
+			});
+		}
+
+		[Fact]
+		public void TheOilFieldPopupShowsCountryAndStateOfTheConcessionAndNothingForWhatIsMissing()
+		{
+			Add("DM_Concessions", "Open block", "Country", "Russia");
+			Add("DM_OilFields", "Nomad", "Concession", "Open block");
+			Add("DM_OilFields", "Wildcat");
+			Dialog.Run(dm, typeof(Location), null, form =>
+			{
+				ColumnView popup = Popup(Dialog.Find<GridControl>(form, "rshp_DM_Locations"), "rshp_Location_OilField");
+				Assert.Equal(new[] { "Wildcat", "Tengiz", "Nomad", "Romashkino" }, Rows(popup, "attr_OilField_Name"));
+				Assert.Equal(new[] { "", "Kazakhstan", "Russia", "Russia" }, Rows(popup, "func_OilField_Country"));
+				Assert.Equal(new[] { "", "Atyrau", "", "Tatarstan" }, Rows(popup, "func_OilField_State"));
+				Assert.Equal("Country", Dialog.FindColumn(popup, "func_OilField_Country").Caption);
+			});
+		}
+	}
+}
