@@ -15,9 +15,6 @@ using Kernel.Data;
 using Navigator;
 using Xunit;
 
-// the dialogs of two test classes must not run at once: WinForms under Mono is not safe across threads
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace References.Tests
 {
 	/// <summary>
