@@ -1,4 +1,7 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
 using Kernel.Data;
 
 namespace DataModel
@@ -127,7 +130,8 @@ namespace DataModel
 	public class ProductsGroup : DMObject
 	{
 		public static DMObjectList Objects(DataManager dm) { return dm.GetObjects("DM_ProductsGroups"); }
-		public string Name { get { return GetValue("Name") as string; } }
+		/// <summary>"" for a new group: the captions trim it.</summary>
+		public string Name { get { return GetValue("Name") as string ?? ""; } }
 	}
 
 	public class ProductType : DMObject
@@ -138,21 +142,40 @@ namespace DataModel
 	public class Product : DMObject
 	{
 		public static DMObjectList Objects(DataManager dm) { return dm.GetObjects("DM_Products"); }
-		public string Name { get { return GetValue("Name") as string; } }
+		/// <summary>"" for a new product: the captions trim it.</summary>
+		public string Name { get { return GetValue("Name") as string ?? ""; } }
 		public ProductsGroup ProductsGroup { get { return GetValue("ProductsGroup") as ProductsGroup; } set { SetValue("ProductsGroup", value); } }
 		public ProductType ProductType { get { return GetValue("ProductType") as ProductType; } set { SetValue("ProductType", value); } }
 		/// <summary>The packages; the schema and the grid name this relation ProductPackages.</summary>
 		public DMObjectList Packages { get { return GetChildren("ProductPackages"); } }
 		public BinaryData Bulletin { get { return new BinaryData(this, "Bulletin"); } }
 
+		/// <summary>
+		/// Writes the bulletin to a temporary file and opens it with the system's handler; a failure is shown, not thrown.
+		/// </summary>
 		public void Show_Bulletin()
 		{
-			throw new NotImplementedException(); // TODO: open the bulletin file with the system's handler
+			Kernel.FileContent content = (Kernel.FileContent)Bulletin.Value;
+			string fileName = Path.Combine(Path.GetTempPath(), String.IsNullOrEmpty(content.FileName) ? "Bulletin.pdf" : content.FileName);
+			try
+			{
+				File.WriteAllBytes(fileName, content.Data);
+				Process.Start(fileName);
+			}
+			catch(Exception e)
+			{
+				MessageBox.Show(String.Format("The bulletin could not be opened ({0}):\n{1}", fileName, e.Message), "Product bulletin", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			}
 		}
 
+		/// <summary>
+		/// Stores a file the user picks as the bulletin (one undoable change).
+		/// </summary>
 		public void Load_Bulletin()
 		{
-			throw new NotImplementedException(); // TODO: load the bulletin from a file the user picks
+			using(OpenFileDialog dialog = new OpenFileDialog() { Title = "Load product bulletin", Filter = "PDF files (*.pdf)|*.pdf|All files (*.*)|*.*" })
+				if(dialog.ShowDialog() == DialogResult.OK)
+					SetValue("Bulletin", new Kernel.FileContent(File.ReadAllBytes(dialog.FileName), Path.GetFileName(dialog.FileName)));
 		}
 	}
 

@@ -62,7 +62,7 @@ namespace MeasureUnits
 		/// </summary>
 		private void AddField(TableLayoutPanel tlp, string caption, TextBox tb, string key)
 		{
-			tlp.Controls.Add(new Label() { Text = caption, AutoSize = true, Anchor = AnchorStyles.Left });
+			tlp.Controls.Add(new Label() { Text = caption, AutoSize = true, Anchor = AnchorStyles.Left | AnchorStyles.Top, Margin = new Padding(3, 6, 3, 0) });
 			tlp.Controls.Add(tb);
 			tb.Validated += delegate
 			{

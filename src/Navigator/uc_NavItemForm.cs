@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -69,6 +70,7 @@ namespace Navigator
 	{
 		private static readonly Regex NamePattern = new Regex(@"^(attr|rshp|func)\d*_([^_]+)_(.+)$");
 		private readonly Dictionary<Component, GridHandler> handlers = new Dictionary<Component, GridHandler>();
+		private readonly Dictionary<List<DMObject>, EntityDescription> childSources = new Dictionary<List<DMObject>, EntityDescription>();
 		private DMObject formObject;
 		private bool initialized;
 		internal bool Reading;
@@ -101,6 +103,8 @@ namespace Navigator
 
 		internal void ReadObject()
 		{
+			foreach(KeyValuePair<List<DMObject>, EntityDescription> p in childSources)
+				FillChildSource(p.Key, p.Value);
 			foreach(GridHandler h in handlers.Values)
 				h.ObjectToControl();
 			AfterReadObject();
@@ -158,6 +162,10 @@ namespace Navigator
 			foreach(RepositoryItem item in gc.RepositoryItems)
 				BindRepositoryItem(item);
 			gc.EmbeddedNavigator.ButtonClick += delegate(object sender, NavigatorButtonClickEventArgs e) { NavigatorButtonClick(gc, e); };
+			// the designer gives the tagged buttons no hint (their images came with the framework): name them by tag
+			foreach(NavigatorCustomButton b in gc.EmbeddedNavigator.Buttons.CustomButtons)
+				if(String.IsNullOrEmpty(b.Hint) && b.Tag is string)
+					b.Hint = Regex.Replace((string)b.Tag, "(?<=[a-z])(?=[A-Z])", " ");
 		}
 
 		/// <summary>
@@ -186,15 +194,20 @@ namespace Navigator
 				if(m.Groups[1].Value == "func")
 				{
 					col.UnboundType = DevExpress.Data.UnboundColumnType.String;
+					if(tag.ContainsKey("Caption"))
+						col.Caption = tag["Caption"];
 					continue;
 				}
-				col.UnboundType = DevExpress.Data.UnboundColumnType.Bound;
 				string path;
-				col.FieldName = tag.TryGetValue("PathToObject", out path) ? path.Substring(path.IndexOf('_') + 1) + "." + key : key;
+				bool onPath = tag.TryGetValue("PathToObject", out path);
+				col.FieldName = onPath ? path.Substring(path.IndexOf('_') + 1) + "." + key : key;
 				EntityDescription entity;
 				AttributeDescription a = null;
 				if(DataManager.DataModel.Entities.TryGetValue(m.Groups[2].Value, out entity))
 					entity.Attributes.TryGetValue(key, out a);
+				// a column on a path is served by PathValue, which creates the path's object when a cell is set
+				col.UnboundType = !onPath ? DevExpress.Data.UnboundColumnType.Bound : a != null && a.Type == AttributeType.Double
+					? DevExpress.Data.UnboundColumnType.Decimal : DevExpress.Data.UnboundColumnType.String;
 				string caption;
 				if(tag.TryGetValue("Caption", out caption))
 					col.Caption = caption;
@@ -207,14 +220,41 @@ namespace Navigator
 			{
 				if(e.IsGetData && e.Column.Name.StartsWith("func"))
 					e.Value = DoGetFunctionValue(NamePattern.Match(e.Column.Name).Groups[2].Value + "_" + NamePattern.Match(e.Column.Name).Groups[3].Value, e.Row as DMObject);
+				else if(e.Column.Name.StartsWith("attr") && e.Row is DMObject)
+					PathValue(e, e.Column.FieldName.Split('.'));
 			};
+		}
+
+		/// <summary>
+		/// Gets or sets an attribute of a related object (path "Relation.Key"). Setting it on a row without that
+		/// object creates one in its entity's root list and links it, in one undo step.
+		/// </summary>
+		private void PathValue(CustomColumnDataEventArgs e, string[] path)
+		{
+			DMObject row = (DMObject)e.Row;
+			DMObject target = GridHandler.GetValue(row, path[0]) as DMObject;
+			if(e.IsGetData)
+			{
+				e.Value = target != null ? GridHandler.GetValue(target, path[1]) : null;
+				return;
+			}
+			ModificationList log = DataManager.Modifications;
+			int start = log.Count;
+			if(target == null)
+			{
+				target = DataManager.GetObjects(DataManager.DataModel.Entities[row.Entity.Attributes[path[0]].Target].List).New();
+				TypeDescriptor.GetProperties(row)[path[0]].SetValue(row, target);
+			}
+			TypeDescriptor.GetProperties(target)[path[1]].SetValue(target, e.Value);
+			if(log.Count > start + 1)
+				log.MarkAsGroup(start, log[log.Count - 1].Name);
 		}
 
 		private void SetLookupSource(RepositoryItem item, EntityDescription target)
 		{
+			IList list = target.List != null ? (IList)DataManager.GetObjects(target.List) : new List<DMObject>();
 			if(target.List == null)
-				return;
-			DMObjectList list = DataManager.GetObjects(target.List);
+				childSources[(List<DMObject>)list] = target;
 			if(item is RepositoryItemGridLookUpEdit)
 			{
 				RepositoryItemGridLookUpEdit gle = (RepositoryItemGridLookUpEdit)item;
@@ -233,11 +273,36 @@ namespace Navigator
 			}
 		}
 
+		/// <summary>
+		/// Fills the lookup source of an entity without a root list (State) with its objects under every root
+		/// object (the states of all countries).
+		/// </summary>
+		private void FillChildSource(List<DMObject> list, EntityDescription target)
+		{
+			list.Clear();
+			foreach(EntityDescription e in DataManager.DataModel.Entities.Values)
+				foreach(AttributeDescription a in e.Attributes.Values)
+					if(e.List != null && a.Type == AttributeType.Children && a.Target == target.Name)
+						foreach(DMObject o in DataManager.GetObjects(e.List))
+							foreach(DMObject child in (DMObjectList)GridHandler.GetValue(o, a.Key))
+								list.Add(child);
+		}
+
 		private void BindRepositoryItem(RepositoryItem item)
 		{
-			if(item is RepositoryItemButtonEdit && !(item is RepositoryItemLookUpEdit))
+			if(item is RepositoryItemButtonEdit)
 				(item as RepositoryItemButtonEdit).ButtonClick += delegate(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 				{
+					// the measure-units dialog opens on the domain of the unit in the cell (the first domain when empty);
+					// then the unit lookups list the units as the dialog left them
+					if(Equals(e.Button.Tag, "Execute_MeasureUnits"))
+					{
+						DMObject unit = (sender as BaseEdit).EditValue as DMObject;
+						MeasureUnits.fMeasureUnits.Execute(DataManager, unit != null ? unit.Owner : null);
+						foreach(KeyValuePair<List<DMObject>, EntityDescription> p in childSources)
+							FillChildSource(p.Key, p.Value);
+						return;
+					}
 					string value = (sender as BaseEdit).EditValue as string;
 					if(String.IsNullOrEmpty(value))
 						return;
