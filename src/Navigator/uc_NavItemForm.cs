@@ -290,9 +290,19 @@ namespace Navigator
 
 		private void BindRepositoryItem(RepositoryItem item)
 		{
-			if(item is RepositoryItemButtonEdit && !(item is RepositoryItemLookUpEdit))
+			if(item is RepositoryItemButtonEdit)
 				(item as RepositoryItemButtonEdit).ButtonClick += delegate(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 				{
+					// the measure-units dialog opens on the domain of the unit in the cell (the first domain when empty);
+					// then the unit lookups list the units as the dialog left them
+					if(Equals(e.Button.Tag, "Execute_MeasureUnits"))
+					{
+						DMObject unit = (sender as BaseEdit).EditValue as DMObject;
+						MeasureUnits.fMeasureUnits.Execute(DataManager, unit != null ? unit.Owner : null);
+						foreach(KeyValuePair<List<DMObject>, EntityDescription> p in childSources)
+							FillChildSource(p.Key, p.Value);
+						return;
+					}
 					string value = (sender as BaseEdit).EditValue as string;
 					if(String.IsNullOrEmpty(value))
 						return;
