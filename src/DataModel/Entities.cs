@@ -40,7 +40,7 @@ namespace DataModel
 	public class OrganizationType : DMObject
 	{
 		public static DMObjectList Objects(DataManager dm) { return dm.GetObjects("DM_OrganizationTypes"); }
-		public string Name { get { return GetValue("Name") as string; } }
+		public string Name { get { return GetValue("Name") as string ?? ""; } }
 	}
 
 	public class Organization : DMObject
@@ -58,7 +58,7 @@ namespace DataModel
 	public class Country : DMObject
 	{
 		public static DMObjectList Objects(DataManager dm) { return dm.GetObjects("DM_Countries"); }
-		public string Name { get { return GetValue("Name") as string; } }
+		public string Name { get { return GetValue("Name") as string ?? ""; } }
 		public DMObjectList States { get { return GetChildren("States"); } }
 	}
 
@@ -91,7 +91,7 @@ namespace DataModel
 	public class Formation : DMObject
 	{
 		public static Formation New(DataManager dm) { return dm.GetObjects("DM_Formations").New() as Formation; }
-		public string Name { get { return GetValue("Name") as string; } }
+		public string Name { get { return GetValue("Name") as string ?? ""; } }
 		public Country Country { get { return GetValue("Country") as Country; } set { SetValue("Country", value); } }
 		public State State { get { return GetValue("State") as State; } set { SetValue("State", value); } }
 	}
@@ -99,7 +99,7 @@ namespace DataModel
 	public class PipeType : DMObject
 	{
 		public static DMObjectList Objects(DataManager dm) { return dm.GetObjects("DM_PipeTypes"); }
-		public string Name { get { return GetValue("Name") as string; } }
+		public string Name { get { return GetValue("Name") as string ?? ""; } }
 	}
 
 	public class Pipe : DMObject

@@ -20,6 +20,7 @@ namespace Navigator
 			Navigator = navigator;
 			ControlName = controlName;
 			Text = caption;
+			UseMnemonic = false; // "Countries & States" shows its ampersand
 			Image = image;
 			ImageAlign = ContentAlignment.MiddleLeft;
 			TextAlign = ContentAlignment.MiddleLeft;

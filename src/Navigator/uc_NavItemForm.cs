@@ -69,6 +69,7 @@ namespace Navigator
 	{
 		private static readonly Regex NamePattern = new Regex(@"^(attr|rshp|func)\d*_([^_]+)_(.+)$");
 		private readonly Dictionary<Component, GridHandler> handlers = new Dictionary<Component, GridHandler>();
+		private readonly Dictionary<GridColumn, string> pathColumns = new Dictionary<GridColumn, string>();
 		private DMObject formObject;
 		private bool initialized;
 		internal bool Reading;
@@ -195,6 +196,12 @@ namespace Navigator
 				AttributeDescription a = null;
 				if(DataManager.DataModel.Entities.TryGetValue(m.Groups[2].Value, out entity))
 					entity.Attributes.TryGetValue(key, out a);
+				if(path != null)
+				{
+					// read and written by PathColumnData, so that a row without the object gets one
+					pathColumns[col] = path.Substring(path.IndexOf('_') + 1);
+					col.UnboundType = a != null && a.Type == AttributeType.Double ? DevExpress.Data.UnboundColumnType.Decimal : DevExpress.Data.UnboundColumnType.String;
+				}
 				string caption;
 				if(tag.TryGetValue("Caption", out caption))
 					col.Caption = caption;
@@ -205,16 +212,39 @@ namespace Navigator
 			}
 			view.CustomUnboundColumnData += delegate(object sender, CustomColumnDataEventArgs e)
 			{
+				string reference;
 				if(e.IsGetData && e.Column.Name.StartsWith("func"))
 					e.Value = DoGetFunctionValue(NamePattern.Match(e.Column.Name).Groups[2].Value + "_" + NamePattern.Match(e.Column.Name).Groups[3].Value, e.Row as DMObject);
+				else if(pathColumns.TryGetValue(e.Column, out reference) && e.Row is DMObject)
+					PathColumnData((DMObject)e.Row, reference, NamePattern.Match(e.Column.Name).Groups[3].Value, e);
 			};
+		}
+
+		/// <summary>
+		/// Reads or writes the attribute key of the object that the row refers to by reference (a column tagged
+		/// PathToObject). Writing a value to a row that refers to none first creates the object in its entity's list
+		/// and links it: one undo step.
+		/// </summary>
+		private void PathColumnData(DMObject row, string reference, string key, CustomColumnDataEventArgs e)
+		{
+			DMObject o = GridHandler.GetValue(row, reference) as DMObject;
+			if(e.IsGetData)
+				e.Value = o != null ? GridHandler.GetValue(o, key) : null;
+			else if(o != null)
+				TypeDescriptor.GetProperties(o)[key].SetValue(o, e.Value);
+			else if(e.Value != null)
+			{
+				int start = DataManager.Modifications.Count;
+				o = DataManager.GetObjects(DataManager.DataModel.Entities[row.Entity.Attributes[reference].Target].List).New();
+				TypeDescriptor.GetProperties(row)[reference].SetValue(row, o);
+				TypeDescriptor.GetProperties(o)[key].SetValue(o, e.Value);
+				DataManager.Modifications.MarkAsGroup(start, DataManager.Modifications.GetLastGroupDescriptor().Name);
+			}
 		}
 
 		private void SetLookupSource(RepositoryItem item, EntityDescription target)
 		{
-			if(target.List == null)
-				return;
-			DMObjectList list = DataManager.GetObjects(target.List);
+			object list = target.List != null ? (object)DataManager.GetObjects(target.List) : ChildObjects(target);
 			if(item is RepositoryItemGridLookUpEdit)
 			{
 				RepositoryItemGridLookUpEdit gle = (RepositoryItemGridLookUpEdit)item;
@@ -233,6 +263,20 @@ namespace Navigator
 			}
 		}
 
+		/// <summary>
+		/// The objects of an entity that has no root list (such as State): the children of every root-list object,
+		/// read anew on each enumeration.
+		/// </summary>
+		private IEnumerable<DMObject> ChildObjects(EntityDescription target)
+		{
+			foreach(EntityDescription e in DataManager.DataModel.Entities.Values)
+				foreach(AttributeDescription a in e.Attributes.Values)
+					if(e.List != null && a.Type == AttributeType.Children && a.Target == target.Name)
+						foreach(DMObject owner in DataManager.GetObjects(e.List))
+							foreach(DMObject child in (DMObjectList)GridHandler.GetValue(owner, a.Key))
+								yield return child;
+		}
+
 		private void BindRepositoryItem(RepositoryItem item)
 		{
 			if(item is RepositoryItemButtonEdit && !(item is RepositoryItemLookUpEdit))
@@ -241,10 +285,17 @@ namespace Navigator
 					string value = (sender as BaseEdit).EditValue as string;
 					if(String.IsNullOrEmpty(value))
 						return;
-					if(Equals(e.Button.Tag, "Call_MailAgent"))
-						Process.Start("mailto:" + value);
-					else if(Equals(e.Button.Tag, "Call_WebBrowser"))
-						Process.Start(value.Contains("://") ? value : "http://" + value);
+					try
+					{
+						if(Equals(e.Button.Tag, "Call_MailAgent"))
+							Process.Start("mailto:" + value);
+						else if(Equals(e.Button.Tag, "Call_WebBrowser"))
+							Process.Start(value.Contains("://") ? value : "http://" + value);
+					}
+					catch(Exception ex)
+					{
+						MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					}
 				};
 		}
 

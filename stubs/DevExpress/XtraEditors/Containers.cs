@@ -149,7 +149,8 @@ namespace DevExpress.XtraEditors
 
 	/// <summary>
 	/// Two panels side by side (Horizontal) or stacked, with a draggable splitter. SplitterPosition is the size of the
-	/// FixedPanel (Panel1 when None; scaled with the control then). Collapsed hides the CollapsePanel side.
+	/// FixedPanel (Panel1 when None; scaled with the control then). Collapsed hides the CollapsePanel side; then the
+	/// splitter stays at that edge and a click on it expands the panel again, and a double-click on it collapses it.
 	/// </summary>
 	public partial class SplitContainerControl : Control, ISupportInitialize
 	{
@@ -195,7 +196,7 @@ namespace DevExpress.XtraEditors
 		{
 			get
 			{
-				int p1 = Panel1Size;
+				int p1 = !collapsed ? Panel1Size : collapsePanel == SplitCollapsePanel.Panel1 ? 0 : Total - SplitterSize;
 				return horizontal ? new Rectangle(p1, 0, SplitterSize, ClientSize.Height) : new Rectangle(0, p1, ClientSize.Width, SplitterSize);
 			}
 		}
@@ -214,7 +215,10 @@ namespace DevExpress.XtraEditors
 			Panel2.Visible = !hide2;
 			if (hide1 || hide2)
 			{
+				if (horizontal) r.Width -= SplitterSize; else r.Height -= SplitterSize;
+				if (hide1 && horizontal) r.X = SplitterSize; else if (hide1) r.Y = SplitterSize;
 				(hide1 ? Panel2 : Panel1).Bounds = r;
+				Invalidate();
 				return;
 			}
 			int p1 = Panel1Size, rest = Math.Max(0, total - p1 - SplitterSize);
@@ -237,13 +241,23 @@ namespace DevExpress.XtraEditors
 			Arrange();
 		}
 
-		bool OnSplitter(Point p) { return !collapsed && SplitterBounds.Contains(p); }
+		bool OnSplitter(Point p) { return SplitterBounds.Contains(p); }
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
-			dragging = e.Button == MouseButtons.Left && OnSplitter(e.Location);
+			if (collapsed && e.Button == MouseButtons.Left && OnSplitter(e.Location))
+				Collapsed = false;
+			else
+				dragging = e.Button == MouseButtons.Left && OnSplitter(e.Location);
 			Capture = dragging;
+		}
+
+		protected override void OnMouseDoubleClick(MouseEventArgs e)
+		{
+			base.OnMouseDoubleClick(e);
+			if (collapsePanel != SplitCollapsePanel.None && OnSplitter(e.Location))
+				Collapsed = true;
 		}
 
 		protected override void OnMouseMove(MouseEventArgs e)
@@ -255,7 +269,7 @@ namespace DevExpress.XtraEditors
 				position = fixedPanel == SplitFixedPanel.Panel2 ? Total - SplitterSize - p1 : p1;
 				Arrange();
 			}
-			Cursor = dragging || OnSplitter(e.Location) ? (horizontal ? Cursors.VSplit : Cursors.HSplit) : Cursors.Default;
+			Cursor = collapsed && OnSplitter(e.Location) ? Cursors.Hand : dragging || OnSplitter(e.Location) ? (horizontal ? Cursors.VSplit : Cursors.HSplit) : Cursors.Default;
 		}
 
 		protected override void OnMouseUp(MouseEventArgs e)
@@ -268,8 +282,6 @@ namespace DevExpress.XtraEditors
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			if (collapsed)
-				return;
 			Rectangle s = SplitterBounds;
 			e.Graphics.FillRectangle(SystemBrushes.Control, s);
 			Point c = new Point(s.X + s.Width / 2, s.Y + s.Height / 2);

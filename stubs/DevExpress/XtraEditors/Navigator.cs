@@ -234,6 +234,8 @@ namespace DevExpress.XtraEditors
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
+			if (Parent != null)
+				Parent.Focus(); // a click on the embedded navigator focuses its grid, as a click on its rows does
 			pressed = e.Button == MouseButtons.Left ? HitTest(e.Location) : null;
 			Invalidate();
 		}

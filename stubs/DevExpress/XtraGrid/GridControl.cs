@@ -153,7 +153,7 @@ namespace DevExpress.XtraGrid
 		void OnListChanged(object sender, ListChangedEventArgs e)
 		{
 			if (View == null || IsInitializing) return;
-			View.RefreshRows(e.ListChangedType == ListChangedType.ItemAdded ? e.NewIndex : -1);
+			View.RefreshRows(-1); // the focused row stays: screens read it right after they add to the list
 		}
 
 		protected override void OnGotFocus(EventArgs e)
