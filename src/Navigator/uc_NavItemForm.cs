@@ -306,10 +306,17 @@ namespace Navigator
 					string value = (sender as BaseEdit).EditValue as string;
 					if(String.IsNullOrEmpty(value))
 						return;
-					if(Equals(e.Button.Tag, "Call_MailAgent"))
-						Process.Start("mailto:" + value);
-					else if(Equals(e.Button.Tag, "Call_WebBrowser"))
-						Process.Start(value.Contains("://") ? value : "http://" + value);
+					try
+					{
+						if(Equals(e.Button.Tag, "Call_MailAgent"))
+							Process.Start("mailto:" + value);
+						else if(Equals(e.Button.Tag, "Call_WebBrowser"))
+							Process.Start(value.Contains("://") ? value : "http://" + value);
+					}
+					catch(Exception ex)
+					{
+						MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					}
 				};
 		}
 
