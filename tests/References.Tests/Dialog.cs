@@ -6,6 +6,9 @@ using DevExpress.XtraGrid.Views.Base;
 using Kernel.Data;
 using References;
 
+// Tests run one at a time: two dialogs on two threads at once crash WinForms under Mono.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace References.Tests
 {
 	/// <summary>

@@ -90,6 +90,8 @@ namespace DevExpress.XtraGrid
 			table.DataError += (s, e) => e.ThrowException = false;
 			groupPanel = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 28, Visible = false, BackColor = SystemColors.ControlDark, Padding = new Padding(4, 3, 4, 0) };
 			navigator = new ControlNavigator { Dock = DockStyle.Bottom, Visible = false };
+			// the grid keeps the keyboard after a navigator click, so typing edits the appended row
+			navigator.ButtonClick += delegate { table.Focus(); };
 			Controls.Add(table);
 			Controls.Add(groupPanel);
 			Controls.Add(navigator);
