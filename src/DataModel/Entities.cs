@@ -166,9 +166,25 @@ namespace DataModel
 		public static DMObjectList Objects(DataManager dm) { return dm.GetObjects("DM_Rocks"); }
 		public byte[] Image { get { return GetValue("Image") as byte[]; } }
 
+		/// <summary>Asks for a file name (the image's own type offered first) and writes the image bytes to it.</summary>
 		public void Save_Image()
 		{
-			throw new NotImplementedException(); // TODO: save the image to a file the user picks
+			string filter = "All files|*.*";
+			try
+			{
+				using (System.Drawing.Image img = System.Drawing.Image.FromStream(new System.IO.MemoryStream(Image)))
+					foreach (System.Drawing.Imaging.ImageCodecInfo codec in System.Drawing.Imaging.ImageCodecInfo.GetImageDecoders())
+						if (codec.FormatID == img.RawFormat.Guid)
+							filter = codec.FormatDescription + " image|" + codec.FilenameExtension.ToLowerInvariant() + "|" + filter;
+			}
+			catch (ArgumentException) { }
+			using (System.Windows.Forms.SaveFileDialog dlg = new System.Windows.Forms.SaveFileDialog())
+			{
+				dlg.FileName = ToString();
+				dlg.Filter = filter;
+				if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+					System.IO.File.WriteAllBytes(dlg.FileName, Image);
+			}
 		}
 	}
 }

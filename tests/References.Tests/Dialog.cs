@@ -6,6 +6,9 @@ using DevExpress.XtraGrid.Views.Base;
 using Kernel.Data;
 using References;
 
+// The dialogs of two test classes must not run at once: WinForms under Mono is not safe across threads.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace References.Tests
 {
 	/// <summary>

@@ -411,6 +411,18 @@ namespace DevExpress.XtraGrid
 				return;
 			}
 			ColumnView.Row row = RowAt(e.RowIndex);
+			Image img = e.Value as Image;
+			if (row != null && row.Obj != null && img != null && e.ColumnIndex >= 0)
+			{
+				// a picture zoomed with its proportions kept (the table's own Zoom layout stretches it under Mono)
+				e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+				Rectangle r = Rectangle.Inflate(e.CellBounds, -2, -2);
+				float k = Math.Min((float)r.Width / img.Width, (float)r.Height / img.Height);
+				if (img != Blank && k > 0)
+					e.Graphics.DrawImage(img, r.X + (r.Width - img.Width * k) / 2, r.Y + (r.Height - img.Height * k) / 2, img.Width * k, img.Height * k);
+				e.Handled = true;
+				return;
+			}
 			if (row == null || row.Obj != null || e.ColumnIndex < 0) return;
 			bool current = table.CurrentCell != null && table.CurrentCell.RowIndex == e.RowIndex;
 			using (var b = new SolidBrush(current ? SystemColors.Highlight : Color.FromArgb(232, 232, 232)))
@@ -497,7 +509,14 @@ namespace DevExpress.XtraGrid
 			if (IsPopup) { PopupChoose(row.Obj); return; }
 			EditorShowMode m = v.OptionsBehavior.EditorShowMode;
 			if (wasCurrent || m == EditorShowMode.MouseDown || m == EditorShowMode.Click || m == EditorShowMode.MouseUp)
+			{
 				v.ShowEditor();
+				// the second click of a double click lands on the editor this click opened: it is the editor's double click
+				BaseEdit ed = v.ActiveEditor;
+				int t = Environment.TickCount;
+				if (ed != null && ed.Properties != null)
+					ed.Click += delegate { if (Environment.TickCount - t <= SystemInformation.DoubleClickTime) ed.Properties.RaiseDoubleClick(ed); };
+			}
 		}
 
 		void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)
