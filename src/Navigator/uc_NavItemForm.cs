@@ -25,6 +25,9 @@ namespace Navigator
 		/// <summary>The root list (DM_...) or the relation key of the children shown.</summary>
 		internal string List, Relation, Attribute;
 		internal EntityDescription Entity;
+		/// <summary>An editor's text was changed by the user and is not stored yet.</summary>
+		internal bool Modified;
+		private DMObjectList watched;
 
 		public void ObjectToControl()
 		{
@@ -46,12 +49,63 @@ namespace Navigator
 				try
 				{
 					(Component as BaseEdit).EditValue = source != null ? GetValue(source, Attribute) : null;
+					Modified = false;
 				}
 				finally
 				{
 					Form.Reading = false;
 				}
+				Watch(source != null ? source.List : null);
 			}
+		}
+
+		/// <summary>
+		/// Follows the list that holds an editor's object, so that the editor shows the value again after an undo.
+		/// </summary>
+		internal void Watch(DMObjectList list)
+		{
+			if(watched != null)
+				watched.ListChanged -= List_ListChanged;
+			watched = list;
+			if(list != null)
+				list.ListChanged += List_ListChanged;
+		}
+
+		private void List_ListChanged(object sender, ListChangedEventArgs e)
+		{
+			if(!Modified && !Form.Reading)
+				ObjectToControl();
+		}
+
+		/// <summary>
+		/// Stores the text the user typed in an editor, converted to the attribute's type; text that does not
+		/// convert is dropped and the editor shows the stored value again.
+		/// </summary>
+		internal void ControlToObject()
+		{
+			if(!Modified)
+				return;
+			Modified = false;
+			bool handled = false;
+			DMObject o = Form.GetComponentObject(Component, ref handled);
+			object value = (Component as BaseEdit).EditValue;
+			if(o != null)
+			{
+				PropertyDescriptor pd = TypeDescriptor.GetProperties(o)[Attribute];
+				try
+				{
+					if(value is string && (value as string).Trim().Length == 0)
+						value = null;
+					else if(value is string && pd.PropertyType != typeof(string))
+						value = TypeDescriptor.GetConverter(pd.PropertyType).ConvertFromString((string)value);
+					pd.SetValue(o, value);
+				}
+				catch(Exception)
+				{
+					// not a value of the attribute's type: the stored value is shown again
+				}
+			}
+			ObjectToControl();
 		}
 
 		internal static object GetValue(DMObject o, string key)
@@ -255,13 +309,8 @@ namespace Navigator
 				return;
 			GridHandler h = new GridHandler() { Form = this, Component = editor, Attribute = m.Groups[3].Value };
 			handlers[editor] = h;
-			editor.EditValueChanged += delegate
-			{
-				bool handled = false;
-				DMObject o = GetComponentObject(editor, ref handled);
-				if(!Reading && o != null)
-					TypeDescriptor.GetProperties(o)[h.Attribute].SetValue(o, editor.EditValue is string && (editor.EditValue as string).Length == 0 ? null : editor.EditValue);
-			};
+			editor.EditValueChanged += delegate { h.Modified |= !Reading; };
+			editor.Validated += delegate { h.ControlToObject(); };
 		}
 
 		#endregion
@@ -324,6 +373,8 @@ namespace Navigator
 			foreach(Component c in handlers.Keys)
 				if(c is GridControl && (c as GridControl).MainView is ColumnView)
 					((c as GridControl).MainView as ColumnView).CloseEditor();
+				else if(c is BaseEdit)
+					handlers[c].ControlToObject();
 		}
 
 		public void UndoModification(CustomModification modification, object undoInfo)
@@ -349,6 +400,8 @@ namespace Navigator
 				foreach(Component c in handlers.Keys)
 					if(c is GridControl)
 						(c as GridControl).DataSource = null;
+					else
+						handlers[c].Watch(null);
 			base.Dispose(disposing);
 		}
 

@@ -32,9 +32,9 @@ namespace UnitSystems
 			lb_UnitSystems.Dock = DockStyle.Left;
 			lb_UnitSystems.Width = 200;
 			lb_UnitSystems.SelectedIndexChanged += delegate { ReadUnitSystem(); };
-			tlp_Units.Dock = DockStyle.Fill;
+			tlp_Units.Dock = DockStyle.Top;
 			tlp_Units.ColumnCount = 2;
-			tlp_Units.AutoScroll = true;
+			tlp_Units.AutoSize = true;
 			tb_Name.Validated += delegate
 			{
 				if(Selected != null && tb_Name.Text.Trim().Length > 0)

@@ -502,6 +502,7 @@ namespace DevExpress.XtraEditors
 		{
 			SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
 			SetStyle(ControlStyles.Selectable, false);
+			AutoSize = true;
 		}
 
 		public override Size GetPreferredSize(Size proposedSize)

@@ -1,0 +1,261 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Windows.Forms;
+using DataModel;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using Kernel.Data;
+using Navigator;
+using UnitSystems;
+using Xunit;
+
+// the dialogs of two test classes must not run at once: WinForms under Mono is not safe across threads
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace References.Tests
+{
+	public class BrinesTests
+	{
+		private const double Barrel = 0.158987294928;
+
+		private static readonly string[] Items = { "NaAC", "KAC", "NaNO4", "Ammonium Chloride", "Potassium Chloride",
+			"Sodium Chloride", "Sodium Chloride with Potassium Chloride", "Sodium Chloride with Calcium Chloride",
+			"CaCl2 Mixed from Dry", "CaCl2 Mixed from Liquid", "KBr Mixed from Dry", "KBr with NaBr", "NaBr Pure Dry",
+			"NaBr (12.4)", "NaBr 10.0x12.3", "CaBr", "CaBr (14.2)", "CaBr (11.6x14.2)", "CaBr (11.6x14.2xSk)", "ZnBr Wb",
+			"ZnBr Sb" };
+
+		/// <summary>
+		/// A copy of Data/Brines.xml (two rows of every brine table, volumes in m3), loaded into a new DataManager.
+		/// </summary>
+		private static DataManager Load()
+		{
+			string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Brines.xml"), fileName);
+			return DataManager.Load(fileName);
+		}
+
+		private static uc_NavItemForm Open(fReferences form, string caption)
+		{
+			foreach(NavButton b in form.R.Navigator.Items)
+				if(b.Caption == caption)
+				{
+					form.R.Navigator.ActiveItem = b;
+					return b.Form;
+				}
+			throw new Exception("No item " + caption);
+		}
+
+		private static List<GridControl> Grids(Control parent)
+		{
+			List<GridControl> grids = new List<GridControl>();
+			foreach(Control c in parent.Controls)
+				if(c is GridControl)
+					grids.Add((GridControl)c);
+				else
+					grids.AddRange(Grids(c));
+			return grids;
+		}
+
+		private static string Caption(Control screen, string column)
+		{
+			foreach(GridControl gc in Grids(screen))
+			{
+				GridColumn c = Dialog.FindColumn((ColumnView)gc.MainView, column);
+				if(c != null)
+					return c.Caption;
+			}
+			return null;
+		}
+
+		private static double Cell(Control screen, string grid, string column)
+		{
+			ColumnView view = (ColumnView)Dialog.Find<GridControl>(screen, grid).MainView;
+			return (double)view.GetRowCellValue(0, Dialog.FindColumn(view, column));
+		}
+
+		private static DMObject Unit(DataManager dm, string abbreviation)
+		{
+			DMObject volume = dm.GetObjects("DM_Domains").GetObject(DMConstants.domain_Volume);
+			foreach(DMObject u in (DMObjectList)TypeDescriptor.GetProperties(volume)["Units"].GetValue(volume))
+				if((string)TypeDescriptor.GetProperties(u)["Abbreviation"].GetValue(u) == abbreviation)
+					return u;
+			return null;
+		}
+
+		private static UnitSystem Named(DataManager dm, string name)
+		{
+			foreach(UnitSystem us in dm.GetObjects("DM_UnitSystems"))
+				if(us.ToString() == name)
+					return us;
+			return null;
+		}
+
+		[Fact]
+		public void EveryBrinesItemShowsItsRowsInEveryColumnReadOnly()
+		{
+			Dialog.Run(Load(), null, null, form =>
+			{
+				foreach(string item in Items)
+				{
+					uc_NavItemForm screen = Open(form, item);
+					Assert.True(screen.Visible, item);
+					foreach(GridControl gc in Grids(screen))
+					{
+						ColumnView view = (ColumnView)gc.MainView;
+						Assert.True(view.RowCount == 2, item + ": " + gc.Name);
+						foreach(GridColumn c in view.Columns)
+						{
+							Assert.False(String.IsNullOrEmpty(c.Caption), c.Name);
+							Assert.True(view.GetRowCellValue(1, c) is double, item + ": " + c.Name);
+							view.FocusedColumn = c;
+							view.ShowEditor();
+							Assert.Null(view.ActiveEditor);
+						}
+						Dialog.Append(gc);
+						Dialog.Remove(gc);
+						Assert.Equal(2, view.RowCount);
+					}
+				}
+				Dialog.Idle();
+				Assert.False(Dialog.Find<Button>(form, "b_Save").Enabled);
+			});
+		}
+
+		[Fact]
+		public void VolumeCaptionsAndValuesFollowTheUnitSystemChosenInTheCombo()
+		{
+			DataManager dm = Load();
+			Dialog.Run(dm, null, null, form =>
+			{
+				uc_NavItemForm caBr = Open(form, "CaBr");
+				Assert.Equal("Fresh water (m3)", Caption(caBr, "attr_CaBr_FreshWater"));
+				Assert.Equal(0.95 * Barrel, Cell(caBr, "rshp_DM_CaBr", "attr_CaBr_FreshWater"), 9);
+				Dialog.Find<ComboBoxEdit>(form, "cbe_UnitSystems").SelectedItem = Named(dm, "Oilfield");
+				Assert.Equal("Fresh water (bbl)", Caption(caBr, "attr_CaBr_FreshWater"));
+				Assert.Equal(0.95, Cell(caBr, "rshp_DM_CaBr", "attr_CaBr_FreshWater"), 9);
+				uc_NavItemForm caBrCaCl = Open(form, "CaBr (11.6x14.2xSk)");
+				Assert.Equal("CaBr2 (bbl)", Caption(caBrCaCl, "attr_CaBrCaCl_CaBr2Volume"));
+				Assert.Equal("CaCl2 (bbl)", Caption(caBrCaCl, "attr_CaBrCaCl_CaCl2Volume"));
+				Assert.Equal(0.95, Cell(caBrCaCl, "rshp_DM_CaBrCaCl", "attr_CaBrCaCl_CaBr2Volume"), 9);
+				uc_NavItemForm caBrMixed = Open(form, "CaBr (14.2)");
+				Assert.Equal("CaBr2 (bbl)", Caption(caBrMixed, "attr_CaBrMixedCaCl_Salt1"));
+				Assert.Equal("CaBr2 (bbl)", Caption(caBrMixed, "attr_CaBrMixedCaBr_Salt1"));
+				Assert.Equal(0.95, Cell(caBrMixed, "rshp_DM_CaBrMixedCaBr", "attr_CaBrMixedCaBr_Salt1"), 9);
+				uc_NavItemForm naBrMixed = Open(form, "NaBr 10.0x12.3");
+				Assert.Equal("12.3 ppg NaBr (bbl)", Caption(naBrMixed, "attr_NaBrMixed_NaBrVolume"));
+				Assert.Equal("10.0 ppg NaCl (bbl)", Caption(naBrMixed, "attr_NaBrMixed_NaClVolume"));
+				Assert.Equal(0.95, Cell(naBrMixed, "rshp_DM_NaBrMixed", "attr_NaBrMixed_NaClVolume"), 9);
+				uc_NavItemForm znBrWb = Open(form, "ZnBr Wb");
+				Assert.Equal("CaBr2 (bbl)", Caption(znBrWb, "attr_ZnBrWb_Salt1"));
+				Assert.Equal("ZnBr2 (bbl)", Caption(znBrWb, "attr_ZnBrWb_Salt2"));
+				Assert.Equal(0.95, Cell(znBrWb, "rshp_DM_ZnBrWb", "attr_ZnBrWb_Salt2"), 9);
+			});
+		}
+
+		[Fact]
+		public void KClContentIsShownEditedUndoneAndSavedAndItsRecordsAreListed()
+		{
+			DataManager dm = Load();
+			Dialog.Run(dm, null, null, form =>
+			{
+				uc_NavItemForm screen = Open(form, "Sodium Chloride with Potassium Chloride");
+				TextEdit kcl = Dialog.Find<TextEdit>(screen, "attr1_NaClWithKCl_KClContent");
+				GridControl records = Dialog.Find<GridControl>(screen, "rshp_NaClWKCl_Records");
+				Assert.Equal("3", kcl.Text);
+				Assert.Equal(2, ((ColumnView)records.MainView).RowCount);
+				kcl.Text = "4.5";
+				form.R.Navigator.ActiveItem.CloseActiveEditor();
+				Dialog.Idle();
+				Dialog.Click(form, "b_Undo");
+				Assert.Equal("3", kcl.Text);
+				kcl.Text = "4,5x";
+				form.R.Navigator.ActiveItem.CloseActiveEditor();
+				Assert.Equal("3", kcl.Text);
+				kcl.Text = "4.5";
+				Dialog.Click(form, "b_Ok");
+			});
+			DMObject o = DataManager.Load(dm.FileName).GetObjects("DM_NaClWithKCl").First;
+			Assert.Equal(4.5, TypeDescriptor.GetProperties(o)["KClContent"].GetValue(o));
+		}
+
+		[Fact]
+		public void TheUnitSystemsDialogSetsTheVolumeUnitThatTheScreensShow()
+		{
+			DataManager dm = Load();
+			Dialog.Run(dm, null, null, form =>
+			{
+				uc_NavItemForm znBrWb = Open(form, "ZnBr Wb");
+				Timer timer = new Timer() { Interval = 50 };
+				timer.Tick += delegate
+				{
+					Form dialog = null;
+					foreach(Form f in Application.OpenForms)
+						if(f is fUnitSystems)
+							dialog = f;
+					if(dialog == null)
+						return;
+					timer.Stop();
+					foreach(Control panel in dialog.Controls)
+						foreach(Control c in panel.Controls)
+							if(c is ComboBox && ((DMObject)c.Tag).ID == DMConstants.domain_Volume)
+								(c as ComboBox).SelectedItem = Unit(dm, "l");
+					dialog.Close();
+				};
+				timer.Start();
+				ComboBoxEdit combo = Dialog.Find<ComboBoxEdit>(form, "cbe_UnitSystems");
+				foreach(EditorButton b in combo.Properties.Buttons)
+					if(Equals(b.Tag, "UnitSystems"))
+						combo.PerformClick(b);
+				Assert.Equal("CaBr2 (l)", Caption(znBrWb, "attr_ZnBrWb_Salt1"));
+				Assert.Equal(950 * Barrel, Cell(znBrWb, "rshp_DM_ZnBrWb", "attr_ZnBrWb_Salt1"), 9);
+			});
+		}
+
+		[Fact]
+		public void VolumeIsStoredInCubicMetresAndShownAndEditedInTheUnitSystemsUnit()
+		{
+			DataManager dm = Load();
+			DMObject row = dm.GetObjects("DM_CaBr")[0];
+			PropertyDescriptor freshWater = TypeDescriptor.GetProperties(row)["FreshWater"];
+			dm.UnitSystem = Named(dm, "Oilfield");
+			Assert.Equal(0.95, (double)freshWater.GetValue(row), 9);
+			Assert.Equal(2.0, dm.ToUnit(DMConstants.domain_Volume, dm.FromUnit(DMConstants.domain_Volume, 2.0)), 12);
+			freshWater.SetValue(row, 2.0);
+			dm.UnitSystem = Named(dm, "Metric");
+			Assert.Equal(2 * Barrel, (double)freshWater.GetValue(row), 12);
+			Assert.Equal(1.02, TypeDescriptor.GetProperties(row)["SpecificGravity"].GetValue(row));
+		}
+
+		[Fact]
+		public void GetMUAbreviationIsTheCurrentUnitSystemsUnitElseTheBaseUnit()
+		{
+			DataManager dm = Load();
+			dm.UnitSystem = Named(dm, "Oilfield");
+			Assert.Equal("bbl", dm.GetMUAbreviation(DMConstants.domain_Volume));
+			dm.UnitSystem = Named(dm, "Metric");
+			Assert.Equal("m3", dm.GetMUAbreviation(DMConstants.domain_Volume));
+			dm.UnitSystem = null;
+			Assert.Equal("m3", dm.GetMUAbreviation(DMConstants.domain_Volume));
+		}
+
+		[Fact]
+		public void SettingTheUnitSystemReadsEveryOpenScreenAgain()
+		{
+			DataManager dm = Load();
+			Dialog.Run(dm, null, null, form =>
+			{
+				uc_NavItemForm caBr = Open(form, "CaBr");
+				Open(form, "ZnBr Sb");
+				dm.UnitSystem = Named(dm, "Oilfield");
+				Assert.False(caBr.Visible);
+				Assert.Equal("Fresh water (bbl)", Caption(caBr, "attr_CaBr_FreshWater"));
+				Assert.Equal(0.95, Cell(caBr, "rshp_DM_CaBr", "attr_CaBr_FreshWater"), 9);
+			});
+		}
+	}
+}
