@@ -14,9 +14,6 @@ using Navigator;
 using UnitSystems;
 using Xunit;
 
-// the dialogs of two test classes must not run at once: WinForms under Mono is not safe across threads
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace References.Tests
 {
 	public class BrinesTests
