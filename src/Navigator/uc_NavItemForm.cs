@@ -157,8 +157,7 @@ namespace Navigator
 
 		internal void ReadObject()
 		{
-			foreach(KeyValuePair<List<DMObject>, EntityDescription> p in childSources)
-				FillChildSource(p.Key, p.Value);
+			FillChildSources();
 			foreach(GridHandler h in handlers.Values)
 				h.ObjectToControl();
 			AfterReadObject();
@@ -328,18 +327,21 @@ namespace Navigator
 		}
 
 		/// <summary>
-		/// Fills the lookup source of an entity without a root list (State) with its objects under every root
+		/// Fills the lookup sources of entities without a root list (State) with their objects under every root
 		/// object (the states of all countries).
 		/// </summary>
-		private void FillChildSource(List<DMObject> list, EntityDescription target)
+		private void FillChildSources()
 		{
-			list.Clear();
-			foreach(EntityDescription e in DataManager.DataModel.Entities.Values)
-				foreach(AttributeDescription a in e.Attributes.Values)
-					if(e.List != null && a.Type == AttributeType.Children && a.Target == target.Name)
-						foreach(DMObject o in DataManager.GetObjects(e.List))
-							foreach(DMObject child in (DMObjectList)GridHandler.GetValue(o, a.Key))
-								list.Add(child);
+			foreach(KeyValuePair<List<DMObject>, EntityDescription> p in childSources)
+			{
+				p.Key.Clear();
+				foreach(EntityDescription e in DataManager.DataModel.Entities.Values)
+					foreach(AttributeDescription a in e.Attributes.Values)
+						if(e.List != null && a.Type == AttributeType.Children && a.Target == p.Value.Name)
+							foreach(DMObject o in DataManager.GetObjects(e.List))
+								foreach(DMObject child in (DMObjectList)GridHandler.GetValue(o, a.Key))
+									p.Key.Add(child);
+			}
 		}
 
 		private void BindRepositoryItem(RepositoryItem item)
@@ -353,8 +355,7 @@ namespace Navigator
 					{
 						DMObject unit = (sender as BaseEdit).EditValue as DMObject;
 						MeasureUnits.fMeasureUnits.Execute(DataManager, unit != null ? unit.Owner : null);
-						foreach(KeyValuePair<List<DMObject>, EntityDescription> p in childSources)
-							FillChildSource(p.Key, p.Value);
+						FillChildSources();
 						return;
 					}
 					string value = (sender as BaseEdit).EditValue as string;
