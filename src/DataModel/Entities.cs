@@ -195,19 +195,18 @@ namespace DataModel
 			string filter = "All files|*.*";
 			try
 			{
-				using (System.Drawing.Image img = System.Drawing.Image.FromStream(new System.IO.MemoryStream(Image)))
-					foreach (System.Drawing.Imaging.ImageCodecInfo codec in System.Drawing.Imaging.ImageCodecInfo.GetImageDecoders())
-						if (codec.FormatID == img.RawFormat.Guid)
+				using(System.Drawing.Image image = System.Drawing.Image.FromStream(new MemoryStream(Image)))
+					foreach(System.Drawing.Imaging.ImageCodecInfo codec in System.Drawing.Imaging.ImageCodecInfo.GetImageDecoders())
+						if(codec.FormatID == image.RawFormat.Guid)
 							filter = codec.FormatDescription + " image|" + codec.FilenameExtension.ToLowerInvariant() + "|" + filter;
 			}
-			catch (ArgumentException) { }
-			using (System.Windows.Forms.SaveFileDialog dlg = new System.Windows.Forms.SaveFileDialog())
+			catch(ArgumentException)
 			{
-				dlg.FileName = ToString();
-				dlg.Filter = filter;
-				if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-					System.IO.File.WriteAllBytes(dlg.FileName, Image);
+				// not an image GDI+ reads: only "All files" is offered
 			}
+			using(SaveFileDialog dialog = new SaveFileDialog() { FileName = ToString(), Filter = filter })
+				if(dialog.ShowDialog() == DialogResult.OK)
+					File.WriteAllBytes(dialog.FileName, Image);
 		}
 	}
 }
