@@ -38,12 +38,17 @@ namespace Navigator
 			CreateButtons(treeItems.ItemsControl());
 			Items.AddRange(treeItems.Items());
 			treeItems.SetDMObject(dmObject);
-			dm.UnitSystemChanged += delegate
-			{
-				foreach(NavButton b in Items)
-					if(b.Form != null)
-						b.Form.ReadObject();
-			};
+			dm.UnitSystemChanged += DataManager_UnitSystemChanged;
+		}
+
+		/// <summary>
+		/// Reads the open screens again, so that values and captions show the new unit system's units.
+		/// </summary>
+		private void DataManager_UnitSystemChanged(object sender, EventArgs e)
+		{
+			foreach(NavButton b in Items)
+				if(b.Form != null)
+					b.Form.ReadObject();
 		}
 
 		/// <summary>
@@ -144,10 +149,11 @@ namespace Navigator
 		}
 
 		/// <summary>
-		/// Disposes the screens this navigator created.
+		/// Disposes the screens this navigator created and detaches it from the data manager.
 		/// </summary>
 		public void FreeCustomControls()
 		{
+			DataManager.UnitSystemChanged -= DataManager_UnitSystemChanged;
 			foreach(NavButton b in Items)
 				if(b.Form != null)
 					b.Form.Dispose();
