@@ -31,20 +31,7 @@ namespace References.Tests
 		/// </summary>
 		private static DataManager Load()
 		{
-			string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
-			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Brines.xml"), fileName);
-			return DataManager.Load(fileName);
-		}
-
-		private static uc_NavItemForm Open(fReferences form, string caption)
-		{
-			foreach(NavButton b in form.R.Navigator.Items)
-				if(b.Caption == caption)
-				{
-					form.R.Navigator.ActiveItem = b;
-					return b.Form;
-				}
-			throw new Exception("No item " + caption);
+			return Dialog.LoadSeed(Path.Combine("Data", "Brines.xml"));
 		}
 
 		private static List<GridControl> Grids(Control parent)
@@ -62,7 +49,7 @@ namespace References.Tests
 		{
 			foreach(GridControl gc in Grids(screen))
 			{
-				GridColumn c = Dialog.FindColumn((ColumnView)gc.MainView, column);
+				GridColumn c = Dialog.FindColumn(Dialog.View(gc), column);
 				if(c != null)
 					return c.Caption;
 			}
@@ -71,25 +58,22 @@ namespace References.Tests
 
 		private static double Cell(Control screen, string grid, string column)
 		{
-			ColumnView view = (ColumnView)Dialog.Find<GridControl>(screen, grid).MainView;
+			ColumnView view = Dialog.View(Dialog.Grid(screen, grid));
 			return (double)view.GetRowCellValue(0, Dialog.FindColumn(view, column));
 		}
 
 		private static DMObject Unit(DataManager dm, string abbreviation)
 		{
 			DMObject volume = dm.GetObjects("DM_Domains").GetObject(DMConstants.domain_Volume);
-			foreach(DMObject u in (DMObjectList)TypeDescriptor.GetProperties(volume)["Units"].GetValue(volume))
-				if((string)TypeDescriptor.GetProperties(u)["Abbreviation"].GetValue(u) == abbreviation)
+			foreach(DMObject u in (DMObjectList)Dialog.Get(volume, "Units"))
+				if((string)Dialog.Get(u, "Abbreviation") == abbreviation)
 					return u;
 			return null;
 		}
 
 		private static UnitSystem Named(DataManager dm, string name)
 		{
-			foreach(UnitSystem us in dm.GetObjects("DM_UnitSystems"))
-				if(us.ToString() == name)
-					return us;
-			return null;
+			return (UnitSystem)Dialog.ByName(dm.GetObjects("DM_UnitSystems"), name);
 		}
 
 		[Fact]
@@ -99,11 +83,11 @@ namespace References.Tests
 			{
 				foreach(string item in Items)
 				{
-					uc_NavItemForm screen = Open(form, item);
+					uc_NavItemForm screen = Dialog.Open(form, item);
 					Assert.True(screen.Visible, item);
 					foreach(GridControl gc in Grids(screen))
 					{
-						ColumnView view = (ColumnView)gc.MainView;
+						ColumnView view = Dialog.View(gc);
 						Assert.True(view.RowCount == 2, item + ": " + gc.Name);
 						foreach(GridColumn c in view.Columns)
 						{
@@ -129,25 +113,25 @@ namespace References.Tests
 			DataManager dm = Load();
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm caBr = Open(form, "CaBr");
+				uc_NavItemForm caBr = Dialog.Open(form, "CaBr");
 				Assert.Equal("Fresh water (m3)", Caption(caBr, "attr_CaBr_FreshWater"));
 				Assert.Equal(0.95 * Barrel, Cell(caBr, "rshp_DM_CaBr", "attr_CaBr_FreshWater"), 9);
 				Dialog.Find<ComboBoxEdit>(form, "cbe_UnitSystems").SelectedItem = Named(dm, "Oilfield");
 				Assert.Equal("Fresh water (bbl)", Caption(caBr, "attr_CaBr_FreshWater"));
 				Assert.Equal(0.95, Cell(caBr, "rshp_DM_CaBr", "attr_CaBr_FreshWater"), 9);
-				uc_NavItemForm caBrCaCl = Open(form, "CaBr (11.6x14.2xSk)");
+				uc_NavItemForm caBrCaCl = Dialog.Open(form, "CaBr (11.6x14.2xSk)");
 				Assert.Equal("CaBr2 (bbl)", Caption(caBrCaCl, "attr_CaBrCaCl_CaBr2Volume"));
 				Assert.Equal("CaCl2 (bbl)", Caption(caBrCaCl, "attr_CaBrCaCl_CaCl2Volume"));
 				Assert.Equal(0.95, Cell(caBrCaCl, "rshp_DM_CaBrCaCl", "attr_CaBrCaCl_CaBr2Volume"), 9);
-				uc_NavItemForm caBrMixed = Open(form, "CaBr (14.2)");
+				uc_NavItemForm caBrMixed = Dialog.Open(form, "CaBr (14.2)");
 				Assert.Equal("CaBr2 (bbl)", Caption(caBrMixed, "attr_CaBrMixedCaCl_Salt1"));
 				Assert.Equal("CaBr2 (bbl)", Caption(caBrMixed, "attr_CaBrMixedCaBr_Salt1"));
 				Assert.Equal(0.95, Cell(caBrMixed, "rshp_DM_CaBrMixedCaBr", "attr_CaBrMixedCaBr_Salt1"), 9);
-				uc_NavItemForm naBrMixed = Open(form, "NaBr 10.0x12.3");
+				uc_NavItemForm naBrMixed = Dialog.Open(form, "NaBr 10.0x12.3");
 				Assert.Equal("12.3 ppg NaBr (bbl)", Caption(naBrMixed, "attr_NaBrMixed_NaBrVolume"));
 				Assert.Equal("10.0 ppg NaCl (bbl)", Caption(naBrMixed, "attr_NaBrMixed_NaClVolume"));
 				Assert.Equal(0.95, Cell(naBrMixed, "rshp_DM_NaBrMixed", "attr_NaBrMixed_NaClVolume"), 9);
-				uc_NavItemForm znBrWb = Open(form, "ZnBr Wb");
+				uc_NavItemForm znBrWb = Dialog.Open(form, "ZnBr Wb");
 				Assert.Equal("CaBr2 (bbl)", Caption(znBrWb, "attr_ZnBrWb_Salt1"));
 				Assert.Equal("ZnBr2 (bbl)", Caption(znBrWb, "attr_ZnBrWb_Salt2"));
 				Assert.Equal(0.95, Cell(znBrWb, "rshp_DM_ZnBrWb", "attr_ZnBrWb_Salt2"), 9);
@@ -160,11 +144,11 @@ namespace References.Tests
 			DataManager dm = Load();
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm screen = Open(form, "Sodium Chloride with Potassium Chloride");
+				uc_NavItemForm screen = Dialog.Open(form, "Sodium Chloride with Potassium Chloride");
 				TextEdit kcl = Dialog.Find<TextEdit>(screen, "attr1_NaClWithKCl_KClContent");
-				GridControl records = Dialog.Find<GridControl>(screen, "rshp_NaClWKCl_Records");
+				GridControl records = Dialog.Grid(screen, "rshp_NaClWKCl_Records");
 				Assert.Equal("3", kcl.Text);
-				Assert.Equal(2, ((ColumnView)records.MainView).RowCount);
+				Assert.Equal(2, Dialog.View(records).RowCount);
 				kcl.Text = "4.5";
 				form.R.Navigator.ActiveItem.CloseActiveEditor();
 				Dialog.Idle();
@@ -177,7 +161,7 @@ namespace References.Tests
 				Dialog.Click(form, "b_Ok");
 			});
 			DMObject o = DataManager.Load(dm.FileName).GetObjects("DM_NaClWithKCl").First;
-			Assert.Equal(4.5, TypeDescriptor.GetProperties(o)["KClContent"].GetValue(o));
+			Assert.Equal(4.5, Dialog.Get(o, "KClContent"));
 		}
 
 		[Fact]
@@ -186,7 +170,7 @@ namespace References.Tests
 			DataManager dm = Load();
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm znBrWb = Open(form, "ZnBr Wb");
+				uc_NavItemForm znBrWb = Dialog.Open(form, "ZnBr Wb");
 				Timer timer = new Timer() { Interval = 50 };
 				timer.Tick += delegate
 				{
@@ -225,7 +209,7 @@ namespace References.Tests
 			freshWater.SetValue(row, 2.0);
 			dm.UnitSystem = Named(dm, "Metric");
 			Assert.Equal(2 * Barrel, (double)freshWater.GetValue(row), 12);
-			Assert.Equal(1.02, TypeDescriptor.GetProperties(row)["SpecificGravity"].GetValue(row));
+			Assert.Equal(1.02, Dialog.Get(row, "SpecificGravity"));
 		}
 
 		[Fact]
@@ -246,8 +230,8 @@ namespace References.Tests
 			DataManager dm = Load();
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm caBr = Open(form, "CaBr");
-				Open(form, "ZnBr Sb");
+				uc_NavItemForm caBr = Dialog.Open(form, "CaBr");
+				Dialog.Open(form, "ZnBr Sb");
 				dm.UnitSystem = Named(dm, "Oilfield");
 				Assert.False(caBr.Visible);
 				Assert.Equal("Fresh water (bbl)", Caption(caBr, "attr_CaBr_FreshWater"));

@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using DataModel;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Base;
 using Kernel.Data;
 using Xunit;
 
@@ -11,30 +9,13 @@ namespace References.Tests
 {
 	public class DialogTests
 	{
-		private static List<string> Names(DMObjectList list)
-		{
-			List<string> names = new List<string>();
-			foreach(DMObject o in list)
-				names.Add(o.ToString());
-			return names;
-		}
-
-		private static List<string> Shown(GridControl gc)
-		{
-			ColumnView view = (ColumnView)gc.MainView;
-			List<string> names = new List<string>();
-			for(int h = 0; h < view.RowCount; h++)
-				names.Add(view.GetRow(h).ToString());
-			return names;
-		}
-
 		[Fact]
 		public void AdditionalChargesAreAppendedTrimmedSortedRemovedAndSaved()
 		{
 			DataManager dm = Dialog.LoadSeed();
 			Dialog.Run(dm, null, null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_AdditionalCharges");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_AdditionalCharges");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_AdditionalCharge_Name", "  Freight ");
 				Dialog.Type(gc, "attr_AdditionalCharge_Unit", " t ");
@@ -42,16 +23,16 @@ namespace References.Tests
 				Dialog.Type(gc, "attr_AdditionalCharge_Name", "Customs");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_AdditionalCharge_Name", "Agency");
-				Assert.Equal(new[] { "Agency", "Customs", "Freight" }, Shown(gc));
+				Assert.Equal(new[] { "Agency", "Customs", "Freight" }, Dialog.Shown(gc));
 				Dialog.Remove(gc);
-				Assert.Equal(new[] { "Customs", "Freight" }, Shown(gc));
+				Assert.Equal(new[] { "Customs", "Freight" }, Dialog.Shown(gc));
 				Dialog.Click(form, "b_Ok");
 				Assert.False(form.Visible);
 			});
 			DataManager reloaded = DataManager.Load(dm.FileName);
 			DMObjectList charges = reloaded.GetObjects("DM_AdditionalCharges");
-			Assert.Equal(new[] { "Freight", "Customs" }, Names(charges));
-			Assert.Equal("t", System.ComponentModel.TypeDescriptor.GetProperties(charges[0])["Unit"].GetValue(charges[0]));
+			Assert.Equal(new[] { "Freight", "Customs" }, Dialog.Names(charges));
+			Assert.Equal("t", Dialog.Get(charges[0], "Unit"));
 		}
 
 		[Fact]
@@ -60,7 +41,7 @@ namespace References.Tests
 			DataManager dm = Dialog.LoadSeed();
 			Dialog.Run(dm, null, null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_AdditionalCharges");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_AdditionalCharges");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_AdditionalCharge_Name", "Freight");
 				Dialog.Idle();
@@ -72,8 +53,8 @@ namespace References.Tests
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_AdditionalCharge_Name", "Customs");
 			});
-			Assert.Equal(new[] { "Freight" }, Names(dm.GetObjects("DM_AdditionalCharges")));
-			Assert.Equal(new[] { "Freight" }, Names(DataManager.Load(dm.FileName).GetObjects("DM_AdditionalCharges")));
+			Assert.Equal(new[] { "Freight" }, Dialog.Names(dm.GetObjects("DM_AdditionalCharges")));
+			Assert.Equal(new[] { "Freight" }, Dialog.Names(DataManager.Load(dm.FileName).GetObjects("DM_AdditionalCharges")));
 		}
 
 		[Fact]
@@ -84,18 +65,18 @@ namespace References.Tests
 			int before = dm.Modifications.Count;
 			Dialog.Run(dm, null, null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_AdditionalCharges");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_AdditionalCharges");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_AdditionalCharge_Name", "Freight");
 				Dialog.Idle();
 				ToolTip tip = (ToolTip)typeof(uc_References).GetField("UndoToolTip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form.R);
 				Assert.Equal("Changed [AdditionalCharge].[Name]", tip.GetToolTip(Dialog.Find<Button>(form, "b_Undo")));
 				Dialog.Click(form, "b_Undo");
-				Assert.Equal(new[] { "", "" }, Shown(gc));
+				Assert.Equal(new[] { "", "" }, Dialog.Shown(gc));
 				Dialog.Click(form, "b_Undo");
 				Dialog.Click(form, "b_Undo");
 				Assert.Equal(before, dm.Modifications.Count);
-				Assert.Single(Shown(gc));
+				Assert.Single(Dialog.Shown(gc));
 			});
 		}
 
@@ -136,11 +117,11 @@ namespace References.Tests
 			DataManager dm = Dialog.LoadSeed();
 			DMObjectList charges = dm.GetObjects("DM_AdditionalCharges");
 			foreach(string name in new[] { "A", "B", "C" })
-				System.ComponentModel.TypeDescriptor.GetProperties(charges.New())["Name"].SetValue(charges[charges.Count - 1], name);
+				Dialog.New(charges, "Name", name);
 			Dialog.Run(dm, typeof(AdditionalCharge), charges[1], form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_AdditionalCharges");
-				Assert.Same(charges[1], ((ColumnView)gc.MainView).GetFocusedRow());
+				GridControl gc = Dialog.Grid(form, "rshp_DM_AdditionalCharges");
+				Assert.Same(charges[1], Dialog.View(gc).GetFocusedRow());
 			});
 		}
 	}

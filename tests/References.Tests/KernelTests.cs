@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using Kernel.Data;
 using Navigator;
 using Xunit;
@@ -9,16 +8,6 @@ namespace References.Tests
 {
 	public class KernelTests
 	{
-		private static void Set(DMObject o, string key, object value)
-		{
-			TypeDescriptor.GetProperties(o)[key].SetValue(o, value);
-		}
-
-		private static object Get(DMObject o, string key)
-		{
-			return TypeDescriptor.GetProperties(o)[key].GetValue(o);
-		}
-
 		[Fact]
 		public void UndoUndoesAGroupAsOneStepAndUndoToRaisesEachEntryBeforeItIsReverted()
 		{
@@ -28,9 +17,9 @@ namespace References.Tests
 			dm.DataChanged += m => recorded.Add(m);
 			dm.UndoModification += m => { undone.Add(m); Assert.Contains(m.Object, charges.Cast()); };
 			int start = dm.Modifications.Count;
-			Set(charges.New(), "Name", "Freight");
+			Dialog.New(charges, "Name", "Freight");
 			dm.Modifications.MarkAsGroup(start, "Created charge");
-			Set(charges[0], "Unit", "t");
+			Dialog.Set(charges[0], "Unit", "t");
 			Assert.Equal(3, recorded.Count);
 			Assert.Equal("Changed [AdditionalCharge].[Unit]", dm.Modifications.GetLastGroupDescriptor().Name);
 			dm.Modifications.Undo();
@@ -45,27 +34,22 @@ namespace References.Tests
 		public void SaveWritesTheFileAndDropsTheSavedEntriesAndTheFileRoundTrips()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject charge = dm.GetObjects("DM_AdditionalCharges").New();
-			Set(charge, "Name", "Freight");
-			DMObject country = dm.GetObjects("DM_Countries").New();
-			Set(country, "Name", "Norway");
-			Set(country, "FlagImage", new byte[] { 1, 2, 3 });
-			DMObject concession = dm.GetObjects("DM_Concessions").New();
-			Set(concession, "Country", country);
+			DMObject charge = Dialog.New(dm.GetObjects("DM_AdditionalCharges"), "Name", "Freight");
+			DMObject country = Dialog.New(dm.GetObjects("DM_Countries"), "Name", "Norway", "FlagImage", new byte[] { 1, 2, 3 });
+			Dialog.New(dm.GetObjects("DM_Concessions"), "Country", country);
 			dm.Save(0);
 			Assert.Equal(0, dm.Modifications.Count);
 			DataManager reloaded = DataManager.Load(dm.FileName);
 			DMObject c = reloaded.GetObjects("DM_Concessions").First;
-			Assert.Equal("Norway", Get((DMObject)Get(c, "Country"), "Name"));
-			Assert.Equal(new byte[] { 1, 2, 3 }, Get(reloaded.GetObjects("DM_Countries").First, "FlagImage"));
+			Assert.Equal("Norway", Dialog.Get((DMObject)Dialog.Get(c, "Country"), "Name"));
+			Assert.Equal(new byte[] { 1, 2, 3 }, Dialog.Get(reloaded.GetObjects("DM_Countries").First, "FlagImage"));
 			Assert.Equal(charge.ID, reloaded.GetObjects("DM_AdditionalCharges").First.ID);
 		}
 
 		[Fact]
 		public void CheckNamesTheEntityAndAttributeOfAnEmptyRequiredValue()
 		{
-			DMObject charge = Dialog.LoadSeed().GetObjects("DM_AdditionalCharges").New();
-			Set(charge, "Name", "  ");
+			DMObject charge = Dialog.New(Dialog.LoadSeed().GetObjects("DM_AdditionalCharges"), "Name", "  ");
 			Exception e = Assert.Throws<Exception>(() => charge.Check());
 			Assert.Contains("[AdditionalCharge].[Name]", e.Message);
 		}

@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Globalization;
-using System.Reflection;
-using System.Windows.Forms;
 using DataModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -31,7 +28,7 @@ namespace References.Tests
 			Add("DM_Countries", "Russia");
 			Add("DM_Countries", "Kazakhstan");
 			foreach(string[] s in new[] { new[] { "Russia", "Tatarstan" }, new[] { "Russia", "Bashkortostan" }, new[] { "Kazakhstan", "Atyrau" } })
-				Set(o[s[1]] = ((Country)o[s[0]]).States.New(), "Name", s[1]);
+				o[s[1]] = Dialog.New(((Country)o[s[0]]).States, "Name", s[1]);
 			Add("DM_Organizations", "Uralmash", "Country", "Russia");
 			Add("DM_Organizations", "KazDrill", "Country", "Kazakhstan");
 			Add("DM_BitTypes", "PDC");
@@ -49,62 +46,38 @@ namespace References.Tests
 
 		private DMObject Add(string list, string name, params string[] refs)
 		{
-			DMObject x = o[name] = dm.GetObjects(list).New();
-			Set(x, "Name", name);
+			DMObject x = o[name] = Dialog.New(dm.GetObjects(list), "Name", name);
 			for(int i = 0; i < refs.Length; i += 2)
-				Set(x, refs[i], o[refs[i + 1]]);
+				Dialog.Set(x, refs[i], o[refs[i + 1]]);
 			return x;
-		}
-
-		private static void Set(DMObject x, string key, object value)
-		{
-			TypeDescriptor.GetProperties(x)[key].SetValue(x, value);
-		}
-
-		private static object Get(DMObject x, string key)
-		{
-			return TypeDescriptor.GetProperties(x)[key].GetValue(x);
 		}
 
 		private static string Text(DMObject x, string key)
 		{
-			return Convert.ToString(Get(x, key), CultureInfo.InvariantCulture);
+			return Convert.ToString(Dialog.Get(x, key), CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>The saved object of a list with the given name, read back from the data file.</summary>
 		private DMObject Saved(string list, string name)
 		{
-			foreach(DMObject x in DataManager.Load(dm.FileName).GetObjects(list))
-				if(x.ToString() == name)
-					return x;
-			return null;
-		}
-
-		private static ColumnView View(GridControl gc)
-		{
-			return (ColumnView)gc.MainView;
-		}
-
-		private static void Focus(GridControl gc, DMObject row)
-		{
-			View(gc).FocusedRowHandle = View(gc).GetRowHandle(((IList)gc.DataSource).IndexOf(row));
+			return Dialog.ByName(DataManager.Load(dm.FileName).GetObjects(list), name);
 		}
 
 		private static void Group(GridControl gc, params string[] columns)
 		{
 			foreach(string c in columns)
-				Dialog.FindColumn(View(gc), c).GroupIndex = View(gc).GroupCount;
+				Dialog.FindColumn(Dialog.View(gc), c).GroupIndex = Dialog.View(gc).GroupCount;
 		}
 
 		private static IList Source(GridControl gc, string column)
 		{
-			return (IList)((RepositoryItemLookUpEditBase)Dialog.FindColumn(View(gc), column).ColumnEdit).DataSource;
+			return (IList)((RepositoryItemLookUpEditBase)Dialog.FindColumn(Dialog.View(gc), column).ColumnEdit).DataSource;
 		}
 
 		/// <summary>The popup view of a grid lookup, shown over its source in a grid of its own.</summary>
 		private static ColumnView Popup(GridControl gc, string column)
 		{
-			RepositoryItemGridLookUpEdit gle = (RepositoryItemGridLookUpEdit)Dialog.FindColumn(View(gc), column).ColumnEdit;
+			RepositoryItemGridLookUpEdit gle = (RepositoryItemGridLookUpEdit)Dialog.FindColumn(Dialog.View(gc), column).ColumnEdit;
 			new GridControl() { MainView = gle.View, DataSource = gle.DataSource };
 			return gle.View;
 		}
@@ -122,28 +95,6 @@ namespace References.Tests
 			return d.ToString(CultureInfo.CurrentCulture);
 		}
 
-		/// <summary>Runs the action and closes the message box it shows; returns the box's text.</summary>
-		private static string MessageOf(Action action)
-		{
-			string text = null;
-			Timer timer = new Timer() { Interval = 50 };
-			timer.Tick += delegate
-			{
-				foreach(Form f in Application.OpenForms)
-					if(f.GetType().Name == "MessageBoxForm")
-					{
-						text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-						timer.Stop();
-						f.Close();
-						return;
-					}
-			};
-			timer.Start();
-			action();
-			timer.Dispose();
-			return text;
-		}
-
 		#endregion
 
 		[Fact]
@@ -151,7 +102,7 @@ namespace References.Tests
 		{
 			Dialog.Run(dm, typeof(BitModel), null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_BitModels");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_BitModels");
 				Assert.Same(dm.GetObjects("DM_BitTypes"), Source(gc, "rshp_BitModel_BitType"));
 				Assert.Equal(new[] { "KazDrill", "Uralmash" }, Rows(Popup(gc, "rshp_BitModel_Manufacturer"), "attr_Organization_Name"));
 				Dialog.Append(gc);
@@ -168,7 +119,7 @@ namespace References.Tests
 			DMObject bx1 = Saved("DM_BitModels", "BX-1");
 			Assert.Equal("PDC", Text(bx1, "BitType"));
 			Assert.Equal("Uralmash", Text(bx1, "Manufacturer"));
-			Assert.Null(Get(bx1, "IADC"));
+			Assert.Null(Dialog.Get(bx1, "IADC"));
 			Assert.Equal("Uralmash", Text(Saved("DM_BitModels", "BX-2"), "Manufacturer"));
 		}
 
@@ -177,11 +128,11 @@ namespace References.Tests
 		{
 			Dialog.Run(dm, typeof(Concession), null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_Concessions");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_Concessions");
 				Assert.Same(dm.GetObjects("DM_Countries"), Source(gc, "rshp_Concession_Country"));
 				Assert.Equal(new object[] { o["Tatarstan"], o["Bashkortostan"], o["Atyrau"] }, Source(gc, "rshp_Concession_State"));
 				Group(gc, "rshp_Concession_Country");
-				Focus(gc, o["Tengiz block"]);
+				Dialog.Focus(gc, o["Tengiz block"]);
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_Concession_Name", " Karachaganak ");
 				Dialog.Type(gc, "rshp_Concession_State", o["Atyrau"]);
@@ -197,7 +148,7 @@ namespace References.Tests
 		{
 			Dialog.Run(dm, typeof(OilField), null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_OilFields");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_OilFields");
 				ColumnView popup = Popup(gc, "rshp_OilField_Concession");
 				Assert.Equal(new[] { "Tengiz block", "Almetyevsk block" }, Rows(popup, "attr_Concession_Name"));
 				Assert.True(popup.IsGroupRow(-4));
@@ -218,7 +169,7 @@ namespace References.Tests
 		{
 			Dialog.Run(dm, typeof(Location), null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_Locations");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_Locations");
 				Assert.Same(dm.GetObjects("DM_OilFields"), Source(gc, "rshp_Location_OilField"));
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_Location_Name", " Pad 7 ");
@@ -240,7 +191,7 @@ namespace References.Tests
 		{
 			Dialog.Run(dm, typeof(RigType), null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_RigTypes");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_RigTypes");
 				Assert.Same(dm.GetObjects("DM_RigLocations"), Source(gc, "rshp_RigType_RigLocation"));
 				Assert.Same(dm.GetObjects("DM_FirstSectionTypes"), Source(gc, "rshp_RigType_RigFirstSectionType"));
 				Dialog.Append(gc);
@@ -263,7 +214,7 @@ namespace References.Tests
 		{
 			Dialog.Run(dm, typeof(PumpModel), null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_PumpModels");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_PumpModels");
 				Assert.Equal(new[] { "KazDrill", "Uralmash" }, Rows(Popup(gc, "rshp_PumpModel_Manufacturer"), "attr_Organization_Name"));
 				Assert.Same(dm.GetObjects("DM_PumpActions"), Source(gc, "rshp_PumpModel_PumpAction"));
 				Dialog.Append(gc);
@@ -280,8 +231,8 @@ namespace References.Tests
 				Dialog.Click(form, "b_Ok");
 			});
 			DMObject pump = Saved("DM_PumpModels", "8T-650");
-			Assert.Equal(0.0, Get(pump, "StrokeLength"));
-			Assert.Equal(3.5, Get(pump, "RodDiameter"));
+			Assert.Equal(0.0, Dialog.Get(pump, "StrokeLength"));
+			Assert.Equal(3.5, Dialog.Get(pump, "RodDiameter"));
 			DMObject copy = Saved("DM_PumpModels", "8T-800");
 			Assert.Equal(new[] { "Uralmash", "Triplex", "Single-acting" }, new[] { Text(copy, "Manufacturer"), Text(copy, "PumpType"), Text(copy, "PumpAction") });
 		}
@@ -291,14 +242,14 @@ namespace References.Tests
 		{
 			Dialog.Run(dm, typeof(RSEModel), null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_RSEModels");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_RSEModels");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_RSEModel_Name", " Set A ");
-				DMObject model = (DMObject)View(gc).GetFocusedRow();
+				DMObject model = (DMObject)Dialog.View(gc).GetFocusedRow();
 				Dialog.Type(gc, "attr_RSE_StandPipeLength", Number(12.5));
-				Assert.Equal(12.5, View(gc).GetRowCellValue(View(gc).FocusedRowHandle, Dialog.FindColumn(View(gc), "attr_RSE_StandPipeLength")));
+				Assert.Equal(12.5, Dialog.View(gc).GetRowCellValue(Dialog.View(gc).FocusedRowHandle, Dialog.FindColumn(Dialog.View(gc), "attr_RSE_StandPipeLength")));
 				Dialog.Click(form, "b_Undo");
-				Assert.Null(Get(model, "RSE"));
+				Assert.Null(Dialog.Get(model, "RSE"));
 				Assert.Empty(dm.GetObjects("DM_RSE"));
 				Assert.Equal("Set A", model.ToString());
 				Dialog.Type(gc, "attr_RSE_StandPipeLength", Number(12.5));
@@ -306,10 +257,10 @@ namespace References.Tests
 				Dialog.Type(gc, "attr_RSE_KellyID", "");
 				Dialog.Click(form, "b_Ok");
 			});
-			DMObject rse = (DMObject)Get(Saved("DM_RSEModels", "Set A"), "RSE");
-			Assert.Equal(12.5, Get(rse, "StandPipeLength"));
-			Assert.Equal(0.0, Get(rse, "KellyID"));
-			Assert.Null(Get(rse, "HoseID"));
+			DMObject rse = (DMObject)Dialog.Get(Saved("DM_RSEModels", "Set A"), "RSE");
+			Assert.Equal(12.5, Dialog.Get(rse, "StandPipeLength"));
+			Assert.Equal(0.0, Dialog.Get(rse, "KellyID"));
+			Assert.Null(Dialog.Get(rse, "HoseID"));
 		}
 
 		[Fact]
@@ -322,7 +273,7 @@ namespace References.Tests
 					if(Array.IndexOf(new[] { "Bit Models", "Concessions", "Oil Fields", "Locations", "Rig Types", "Pump Models" }, b.Caption) >= 0)
 					{
 						form.R.Navigator.ActiveItem = b;
-						GridControl gc = Dialog.Find<GridControl>(b.Form, "rshp_DM_" + b.ControlName.Substring(12));
+						GridControl gc = Dialog.Grid(b.Form, "rshp_DM_" + b.ControlName.Substring(12));
 						GridView view = (GridView)gc.MainView;
 						foreach(NavigatorCustomButton button in gc.EmbeddedNavigator.Buttons.CustomButtons)
 						{
@@ -344,10 +295,10 @@ namespace References.Tests
 		{
 			Dialog.Run(dm, typeof(BitModel), null, form =>
 			{
-				Dialog.Append(Dialog.Find<GridControl>(form, "rshp_DM_BitModels"));
-				Dialog.Type(Dialog.Find<GridControl>(form, "rshp_DM_BitModels"), "attr_BitModel_Name", "   ");
-				form.R.Navigator.ActiveItem = form.R.Navigator.Items.Find(b => b.Caption == "Concessions");
-				Assert.Equal("[BitModel].[Model] must not be empty.", MessageOf(() => Dialog.Click(form, "b_Save")));
+				Dialog.Append(Dialog.Grid(form, "rshp_DM_BitModels"));
+				Dialog.Type(Dialog.Grid(form, "rshp_DM_BitModels"), "attr_BitModel_Name", "   ");
+				Dialog.Open(form, "Concessions");
+				Assert.Equal("[BitModel].[Model] must not be empty.", Dialog.MessageOf(() => Dialog.Click(form, "b_Save"))[1]);
 				Assert.Equal("Bit Models", form.R.Navigator.ActiveItem.Caption);
 			});
 			Assert.Empty(DataManager.Load(dm.FileName).GetObjects("DM_BitModels"));
@@ -359,19 +310,19 @@ namespace References.Tests
 			Add("DM_BitModels", "BX-1", "BitType", "PDC", "Manufacturer", "Uralmash");
 			Dialog.Run(dm, typeof(BitModel), null, form =>
 			{
-				GridControl gc = Dialog.Find<GridControl>(form, "rshp_DM_BitModels");
+				GridControl gc = Dialog.Grid(form, "rshp_DM_BitModels");
 				Func<string> added = () =>
 				{
 					Dialog.Append(gc);
-					DMObject row = (DMObject)View(gc).GetFocusedRow();
+					DMObject row = (DMObject)Dialog.View(gc).GetFocusedRow();
 					return Text(row, "BitType") + "/" + Text(row, "Manufacturer");
 				};
-				Focus(gc, o["BX-1"]);
+				Dialog.Focus(gc, o["BX-1"]);
 				Assert.Equal("/", added());
 				Group(gc, "rshp_BitModel_BitType");
-				Focus(gc, o["BX-1"]);
+				Dialog.Focus(gc, o["BX-1"]);
 				Assert.Equal("PDC/", added());
-				View(gc).FocusedRowHandle = -1;
+				Dialog.View(gc).FocusedRowHandle = -1;
 				Assert.Equal("/", added());
 			});
 		}
@@ -384,7 +335,7 @@ namespace References.Tests
 			Add("DM_OilFields", "Wildcat");
 			Dialog.Run(dm, typeof(Location), null, form =>
 			{
-				ColumnView popup = Popup(Dialog.Find<GridControl>(form, "rshp_DM_Locations"), "rshp_Location_OilField");
+				ColumnView popup = Popup(Dialog.Grid(form, "rshp_DM_Locations"), "rshp_Location_OilField");
 				Assert.Equal(new[] { "Wildcat", "Tengiz", "Nomad", "Romashkino" }, Rows(popup, "attr_OilField_Name"));
 				Assert.Equal(new[] { "", "Kazakhstan", "Russia", "Russia" }, Rows(popup, "func_OilField_Country"));
 				Assert.Equal(new[] { "", "Atyrau", "", "Tatarstan" }, Rows(popup, "func_OilField_State"));

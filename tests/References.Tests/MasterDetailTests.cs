@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -24,70 +23,10 @@ namespace References.Tests
 	{
 		#region Helpers
 
-		private static DMObject Add(DMObjectList list, params object[] keyValues)
-		{
-			DMObject o = list.New();
-			for(int i = 0; i < keyValues.Length; i += 2)
-				Set(o, (string)keyValues[i], keyValues[i + 1]);
-			return o;
-		}
-
-		private static void Set(DMObject o, string key, object value)
-		{
-			TypeDescriptor.GetProperties(o)[key].SetValue(o, value);
-		}
-
-		private static object Get(DMObject o, string key)
-		{
-			return TypeDescriptor.GetProperties(o)[key].GetValue(o);
-		}
-
-		private static NavButton Button(fReferences form, string caption)
-		{
-			return form.R.Navigator.Items.First(b => b.Caption == caption);
-		}
-
-		private static uc_NavItemForm Open(fReferences form, string caption)
-		{
-			form.R.Navigator.ActiveItem = Button(form, caption);
-			Dialog.Idle();
-			return Button(form, caption).Form;
-		}
-
-		private static ColumnView View(GridControl gc)
-		{
-			return (ColumnView)gc.MainView;
-		}
-
-		private static void Focus(GridControl gc, DMObject o)
-		{
-			View(gc).FocusedRowHandle = View(gc).GetRowHandle(((IList)gc.DataSource).IndexOf(o));
-		}
-
-		private static List<string> Shown(GridControl gc)
-		{
-			List<string> names = new List<string>();
-			for(int h = 0; h < View(gc).RowCount; h++)
-				names.Add(View(gc).GetRow(h).ToString());
-			return names;
-		}
-
-		private static List<string> Names(IEnumerable list)
-		{
-			return list.Cast<object>().Select(o => o.ToString()).ToList();
-		}
-
-		private static string CheckMessage(fReferences form, string caption)
-		{
-			Exception e = null;
-			return Button(form, caption).IsDataCorrect(ref e) ? null : e.Message;
-		}
-
 		private static string ImageFile()
 		{
 			string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
-			using(Bitmap b = new Bitmap(4, 3))
-				b.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
+			File.WriteAllBytes(fileName, Dialog.Png(Color.White));
 			return fileName;
 		}
 
@@ -96,23 +35,17 @@ namespace References.Tests
 		/// </summary>
 		private static void LoadPicture(GridControl gc, string column, string fileName)
 		{
-			Timer timer = new Timer() { Interval = 50 };
-			timer.Tick += delegate
+			Timer timer = Dialog.OnModal(dialog =>
 			{
-				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Open");
-				if(dialog == null)
-					return;
-				timer.Stop();
 				dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
-				dialog.Controls.OfType<System.Windows.Forms.Button>().First(b => b.Text == "Open").PerformClick();
-			};
-			timer.Start();
-			View(gc).FocusedColumn = Dialog.FindColumn(View(gc), column);
-			View(gc).ShowEditor();
+				dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+			});
+			Dialog.View(gc).FocusedColumn = Dialog.FindColumn(Dialog.View(gc), column);
+			Dialog.View(gc).ShowEditor();
 			typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-				.Invoke(View(gc).ActiveEditor, new object[] { EventArgs.Empty });
+				.Invoke(Dialog.View(gc).ActiveEditor, new object[] { EventArgs.Empty });
 			timer.Dispose();
-			View(gc).CloseEditor();
+			Dialog.View(gc).CloseEditor();
 		}
 
 		#endregion
@@ -124,8 +57,8 @@ namespace References.Tests
 			string png = ImageFile();
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm f = Open(form, "Countries & States");
-				GridControl countries = Dialog.Find<GridControl>(f, "rshp_DM_Countries"), states = Dialog.Find<GridControl>(f, "rshp_Country_States");
+				uc_NavItemForm f = Dialog.Open(form, "Countries & States");
+				GridControl countries = Dialog.Grid(f, "rshp_DM_Countries"), states = Dialog.Grid(f, "rshp_Country_States");
 				Control caption = Dialog.Find<Control>(f, "gc_States");
 				Assert.Equal("States list", caption.Text);
 				Dialog.Append(countries);
@@ -138,47 +71,47 @@ namespace References.Tests
 				Dialog.Append(states);
 				Dialog.Type(states, "attr_State_Name", "Rogaland ");
 				Dialog.Append(countries);
-				Assert.Empty(Shown(states));
-				Assert.Contains("[Country]", CheckMessage(form, "Countries & States"));
+				Assert.Empty(Dialog.Shown(states));
+				Assert.Contains("[Country]", Dialog.CheckMessage(form, "Countries & States"));
 				Dialog.Remove(countries);
-				Assert.Equal(new[] { "Rogaland" }, Shown(states));
+				Assert.Equal(new[] { "Rogaland" }, Dialog.Shown(states));
 				Dialog.Append(states);
-				Assert.Contains("[State]", CheckMessage(form, "Countries & States"));
+				Assert.Contains("[State]", Dialog.CheckMessage(form, "Countries & States"));
 				Dialog.Remove(states);
 				Dialog.Click(form, "b_Ok");
 				Assert.False(form.Visible);
 			});
 			Country saved = (Country)DataManager.Load(dm.FileName).GetObjects("DM_Countries")[0];
 			Assert.Equal("Norway", saved.Name);
-			Assert.Equal(File.ReadAllBytes(png), Get(saved, "FlagImage"));
-			Assert.Equal(new[] { "Rogaland" }, Names(saved.States));
+			Assert.Equal(File.ReadAllBytes(png), Dialog.Get(saved, "FlagImage"));
+			Assert.Equal(new[] { "Rogaland" }, Dialog.Names(saved.States));
 		}
 
 		[Fact]
 		public void FormationsCopyTheGroupedCountryPickAnyStateAndHoldTheMembersOfTheFocusedFormation()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject russia = Add(Country.Objects(dm), "Name", "Russia");
-			Add(((Country)russia).States, "Name", "Tatarstan");
-			DMObject bashkortostan = Add(((Country)russia).States, "Name", "Bashkortostan");
-			Add(((Country)Add(Country.Objects(dm), "Name", "Kazakhstan")).States, "Name", "Atyrau");
-			DMObject devonian = Add(dm.GetObjects("DM_Formations"), "Name", "Devonian", "Country", russia);
-			Add((DMObjectList)Get(devonian, "FormationMembers"), "Name", "Pashiysky");
+			DMObject russia = Dialog.New(Country.Objects(dm), "Name", "Russia");
+			Dialog.New(((Country)russia).States, "Name", "Tatarstan");
+			DMObject bashkortostan = Dialog.New(((Country)russia).States, "Name", "Bashkortostan");
+			Dialog.New(((Country)Dialog.New(Country.Objects(dm), "Name", "Kazakhstan")).States, "Name", "Atyrau");
+			DMObject devonian = Dialog.New(dm.GetObjects("DM_Formations"), "Name", "Devonian", "Country", russia);
+			Dialog.New((DMObjectList)Dialog.Get(devonian, "FormationMembers"), "Name", "Pashiysky");
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm f = Open(form, "Formations");
-				GridControl formations = Dialog.Find<GridControl>(f, "rshp_DM_Formations"), members = Dialog.Find<GridControl>(f, "rshp_Formation_FormationMembers");
+				uc_NavItemForm f = Dialog.Open(form, "Formations");
+				GridControl formations = Dialog.Grid(f, "rshp_DM_Formations"), members = Dialog.Grid(f, "rshp_Formation_FormationMembers");
 				Control caption = Dialog.Find<Control>(f, "gc_FormationMembers");
 				Assert.Equal("Devonian - members list", caption.Text);
-				Assert.Equal(new[] { "Pashiysky" }, Shown(members));
-				RepositoryItemLookUpEdit states = (RepositoryItemLookUpEdit)Dialog.FindColumn(View(formations), "rshp_Formation_State").ColumnEdit;
-				Assert.Equal(new[] { "Tatarstan", "Bashkortostan", "Atyrau" }, Names((IEnumerable)states.DataSource));
-				Dialog.FindColumn(View(formations), "rshp_Formation_Country").GroupIndex = 0;
-				Focus(formations, devonian);
+				Assert.Equal(new[] { "Pashiysky" }, Dialog.Shown(members));
+				RepositoryItemLookUpEdit states = (RepositoryItemLookUpEdit)Dialog.FindColumn(Dialog.View(formations), "rshp_Formation_State").ColumnEdit;
+				Assert.Equal(new[] { "Tatarstan", "Bashkortostan", "Atyrau" }, Dialog.Names((IEnumerable)states.DataSource));
+				Dialog.FindColumn(Dialog.View(formations), "rshp_Formation_Country").GroupIndex = 0;
+				Dialog.Focus(formations, devonian);
 				Dialog.Append(formations);
 				Dialog.Idle();
 				Assert.Equal("[...] - members list", caption.Text);
-				Assert.Empty(Shown(members));
+				Assert.Empty(Dialog.Shown(members));
 				Dialog.Type(formations, "attr_Formation_Name", " Frasnian");
 				Dialog.Type(formations, "rshp_Formation_State", bashkortostan);
 				Dialog.Append(members);
@@ -189,78 +122,78 @@ namespace References.Tests
 			});
 			Formation saved = (Formation)DataManager.Load(dm.FileName).GetObjects("DM_Formations")[1];
 			Assert.Equal(new object[] { "Frasnian", "Russia", "Bashkortostan" }, new object[] { saved.Name, saved.Country.Name, saved.State.Name });
-			Assert.Equal(new[] { "Domanik" }, Names((IEnumerable)Get(saved, "FormationMembers")));
+			Assert.Equal(new[] { "Domanik" }, Dialog.Names((IEnumerable)Dialog.Get(saved, "FormationMembers")));
 		}
 
 		[Fact]
 		public void PipesOfTheFocusedTypeAreAddedAsOneUndoStepWithZeroDiametersAndChecked()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject drillPipe = Add(PipeType.Objects(dm), "Name", "Drill pipe"), casing = Add(PipeType.Objects(dm), "Name", "Casing");
-			Add(Pipe.Objects(dm), "Name", "DP 5in", "PipeType", drillPipe);
-			Add(Pipe.Objects(dm), "Name", "CSG 9 5/8", "PipeType", casing);
+			DMObject drillPipe = Dialog.New(PipeType.Objects(dm), "Name", "Drill pipe"), casing = Dialog.New(PipeType.Objects(dm), "Name", "Casing");
+			Dialog.New(Pipe.Objects(dm), "Name", "DP 5in", "PipeType", drillPipe);
+			Dialog.New(Pipe.Objects(dm), "Name", "CSG 9 5/8", "PipeType", casing);
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm f = Open(form, "Pipes");
-				GridControl types = Dialog.Find<GridControl>(f, "rshp_DM_PipeTypes"), pipes = Dialog.Find<GridControl>(f, "rshp_DM_Pipes");
-				Focus(types, casing);
+				uc_NavItemForm f = Dialog.Open(form, "Pipes");
+				GridControl types = Dialog.Grid(f, "rshp_DM_PipeTypes"), pipes = Dialog.Grid(f, "rshp_DM_Pipes");
+				Dialog.Focus(types, casing);
 				Dialog.Idle();
 				Assert.Equal("Casing - pipes list", Dialog.Find<Control>(f, "gc_Pipes").Text);
-				Assert.Equal(new[] { "CSG 9 5/8" }, Shown(pipes));
+				Assert.Equal(new[] { "CSG 9 5/8" }, Dialog.Shown(pipes));
 				Dialog.Append(pipes);
-				Assert.Same(casing, ((Pipe)View(pipes).GetFocusedRow()).PipeType);
+				Assert.Same(casing, ((Pipe)Dialog.View(pipes).GetFocusedRow()).PipeType);
 				Assert.Equal("Created pipe [].[Pipe type] = 'Casing'", dm.Modifications.GetLastGroupDescriptor().Name);
-				Focus(types, drillPipe);
+				Dialog.Focus(types, drillPipe);
 				Dialog.Idle();
 				Dialog.Click(form, "b_Undo");
-				Assert.Same(casing, View(types).GetFocusedRow());
-				Assert.Equal(new[] { "CSG 9 5/8" }, Shown(pipes));
+				Assert.Same(casing, Dialog.View(types).GetFocusedRow());
+				Assert.Equal(new[] { "CSG 9 5/8" }, Dialog.Shown(pipes));
 				Dialog.Append(pipes);
-				Assert.Contains("[Pipe]", CheckMessage(form, "Pipes"));
+				Assert.Contains("[Pipe]", Dialog.CheckMessage(form, "Pipes"));
 				Dialog.Type(pipes, "attr_Pipe_Name", " CSG 7 ");
 				foreach(string column in new[] { "attr_Pipe_ODm", "attr_Pipe_IDm", "attr_Pipe_Weight" })
 					Dialog.Type(pipes, column, "1");
 				foreach(string column in new[] { "attr_Pipe_ODm", "attr_Pipe_IDm", "attr_Pipe_Weight" })
 					Dialog.Type(pipes, column, "");
-				Assert.Null(CheckMessage(form, "Pipes"));
-				View(types).FocusedRowHandle = GridControl.InvalidRowHandle;
+				Assert.Null(Dialog.CheckMessage(form, "Pipes"));
+				Dialog.View(types).FocusedRowHandle = GridControl.InvalidRowHandle;
 				Dialog.Idle();
 				Assert.False(pipes.EmbeddedNavigator.Buttons.Append.Enabled || pipes.EmbeddedNavigator.Buttons.Remove.Enabled);
 				Assert.Equal("Pipes list", Dialog.Find<Control>(f, "gc_Pipes").Text);
 				Dialog.Click(form, "b_Ok");
 			});
 			DMObject saved = DataManager.Load(dm.FileName).GetObjects("DM_Pipes")[2];
-			Assert.Equal(new object[] { "CSG 7", "Casing", 0d, 0d, null }, new[] { saved.ToString(), ((Pipe)saved).PipeType.Name, Get(saved, "ODm"), Get(saved, "IDm"), Get(saved, "Weight") });
+			Assert.Equal(new object[] { "CSG 7", "Casing", 0d, 0d, null }, new[] { saved.ToString(), ((Pipe)saved).PipeType.Name, Dialog.Get(saved, "ODm"), Dialog.Get(saved, "IDm"), Dialog.Get(saved, "Weight") });
 		}
 
 		[Fact]
 		public void CompaniesOfTheFocusedTypeTakeTheGroupedCountryContactsAndALogo()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject manufacturer = Add(OrganizationType.Objects(dm), "Name", "Manufacturer"), supplier = Add(OrganizationType.Objects(dm), "Name", "Supplier");
-			DMObject russia = Add(Country.Objects(dm), "Name", "Russia");
-			DMObject tatneft = Add(Organization.Objects(dm), "Name", "Tatneft", "OrganizationType", manufacturer, "Country", russia);
-			Add(Organization.Objects(dm), "OrganizationType", OrganizationType.Objects(dm).GetObject(DMConstants.id_ot_RepresentativeOffice));
+			DMObject manufacturer = Dialog.New(OrganizationType.Objects(dm), "Name", "Manufacturer"), supplier = Dialog.New(OrganizationType.Objects(dm), "Name", "Supplier");
+			DMObject russia = Dialog.New(Country.Objects(dm), "Name", "Russia");
+			DMObject tatneft = Dialog.New(Organization.Objects(dm), "Name", "Tatneft", "OrganizationType", manufacturer, "Country", russia);
+			Dialog.New(Organization.Objects(dm), "OrganizationType", OrganizationType.Objects(dm).GetObject(DMConstants.id_ot_RepresentativeOffice));
 			string png = ImageFile();
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm f = Open(form, "Companies");
-				GridControl types = Dialog.Find<GridControl>(f, "rshp_DM_OrganizationTypes"), companies = Dialog.Find<GridControl>(f, "rshp_DM_Organizations");
-				Focus(types, manufacturer);
+				uc_NavItemForm f = Dialog.Open(form, "Companies");
+				GridControl types = Dialog.Grid(f, "rshp_DM_OrganizationTypes"), companies = Dialog.Grid(f, "rshp_DM_Organizations");
+				Dialog.Focus(types, manufacturer);
 				Dialog.Idle();
 				Assert.Equal("Manufacturer - companies list", Dialog.Find<Control>(f, "gc_Companies").Text);
-				Dialog.FindColumn(View(companies), "rshp_Organization_Country").GroupIndex = 0;
-				Focus(companies, tatneft);
+				Dialog.FindColumn(Dialog.View(companies), "rshp_Organization_Country").GroupIndex = 0;
+				Dialog.Focus(companies, tatneft);
 				Dialog.Append(companies);
-				Organization added = (Organization)View(companies).GetFocusedRow();
+				Organization added = (Organization)Dialog.View(companies).GetFocusedRow();
 				Assert.Equal(new DMObject[] { manufacturer, russia }, new DMObject[] { added.OrganizationType, added.Country });
 				Assert.Equal("Created organization [].[Organization type] = 'Manufacturer'", dm.Modifications.GetLastGroupDescriptor().Name);
-				Focus(types, supplier);
+				Dialog.Focus(types, supplier);
 				Dialog.Idle();
 				Dialog.Click(form, "b_Undo");
-				Assert.Same(manufacturer, View(types).GetFocusedRow());
-				Assert.Equal(new[] { "Tatneft" }, Shown(companies));
-				Focus(companies, tatneft);
+				Assert.Same(manufacturer, Dialog.View(types).GetFocusedRow());
+				Assert.Equal(new[] { "Tatneft" }, Dialog.Shown(companies));
+				Dialog.Focus(companies, tatneft);
 				Dialog.Append(companies);
 				Dialog.Type(companies, "attr_Organization_Name", "Gazprom ");
 				Dialog.Type(companies, "attr_ContactDetails_Fax", " ");
@@ -269,34 +202,35 @@ namespace References.Tests
 				Dialog.Type(companies, "attr_ContactDetails_eMail", " info@gazprom.example ");
 				Dialog.Type(companies, "attr_ContactDetails_WebSite", "gazprom.example");
 				LoadPicture(companies, "attr_Organization_LogoImage", png);
-				Assert.Null(CheckMessage(form, "Companies"));
+				Assert.Null(Dialog.CheckMessage(form, "Companies"));
 				Dialog.Click(form, "b_Ok");
 			});
 			DMObject saved = DataManager.Load(dm.FileName).GetObjects("DM_Organizations")[2];
-			DMObject contacts = (DMObject)Get(saved, "ContactDetails");
+			DMObject contacts = (DMObject)Dialog.Get(saved, "ContactDetails");
 			Assert.Equal(new object[] { "Gazprom", "Russia", "+7 495", null, null, "info@gazprom.example", "gazprom.example" },
-				new[] { saved.ToString(), ((Organization)saved).Country.Name, Get(contacts, "Phone"), Get(contacts, "Fax"), Get(contacts, "MailingAddress"), Get(contacts, "eMail"), Get(contacts, "WebSite") });
-			Assert.Equal(File.ReadAllBytes(png), Get(saved, "LogoImage"));
+				new[] { saved.ToString(), ((Organization)saved).Country.Name, Dialog.Get(contacts, "Phone"), Dialog.Get(contacts, "Fax"), Dialog.Get(contacts, "MailingAddress"), Dialog.Get(contacts, "eMail"), Dialog.Get(contacts, "WebSite") });
+			Assert.Equal(File.ReadAllBytes(png), Dialog.Get(saved, "LogoImage"));
 		}
-			[Fact]
+
+		[Fact]
 		public void CompanyTypesHideTheRepresentativeOfficeAndCompaniesShowOnlyTheFocusedType()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject drilling = Add(OrganizationType.Objects(dm), "Name", "Drilling"), service = Add(OrganizationType.Objects(dm), "Name", "Service");
-			Add(Organization.Objects(dm), "Name", "Driller", "OrganizationType", drilling);
-			Add(Organization.Objects(dm), "Name", "Servicer", "OrganizationType", service);
-			Add(Organization.Objects(dm), "Name", "Office", "OrganizationType", OrganizationType.Objects(dm).GetObject(DMConstants.id_ot_RepresentativeOffice));
+			DMObject drilling = Dialog.New(OrganizationType.Objects(dm), "Name", "Drilling"), service = Dialog.New(OrganizationType.Objects(dm), "Name", "Service");
+			Dialog.New(Organization.Objects(dm), "Name", "Driller", "OrganizationType", drilling);
+			Dialog.New(Organization.Objects(dm), "Name", "Servicer", "OrganizationType", service);
+			Dialog.New(Organization.Objects(dm), "Name", "Office", "OrganizationType", OrganizationType.Objects(dm).GetObject(DMConstants.id_ot_RepresentativeOffice));
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm f = Open(form, "Companies");
-				GridControl types = Dialog.Find<GridControl>(f, "rshp_DM_OrganizationTypes"), companies = Dialog.Find<GridControl>(f, "rshp_DM_Organizations");
-				Assert.Equal(new[] { "Drilling", "Service" }, Shown(types));
-				Focus(types, service);
-				Assert.Equal(new[] { "Servicer" }, Shown(companies));
-				Focus(types, drilling);
-				Assert.Equal(new[] { "Driller" }, Shown(companies));
-				View(types).FocusedRowHandle = GridControl.InvalidRowHandle;
-				Assert.Empty(Shown(companies));
+				uc_NavItemForm f = Dialog.Open(form, "Companies");
+				GridControl types = Dialog.Grid(f, "rshp_DM_OrganizationTypes"), companies = Dialog.Grid(f, "rshp_DM_Organizations");
+				Assert.Equal(new[] { "Drilling", "Service" }, Dialog.Shown(types));
+				Dialog.Focus(types, service);
+				Assert.Equal(new[] { "Servicer" }, Dialog.Shown(companies));
+				Dialog.Focus(types, drilling);
+				Assert.Equal(new[] { "Driller" }, Dialog.Shown(companies));
+				Dialog.View(types).FocusedRowHandle = GridControl.InvalidRowHandle;
+				Assert.Empty(Dialog.Shown(companies));
 			});
 		}
 
@@ -304,25 +238,25 @@ namespace References.Tests
 		public void ANewPipeIsOneGroupWhoseCreationKeepsTheFocusedTypeAndAContactCellAddsItsObjectInOneStep()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject casing = Add(PipeType.Objects(dm), "Name", "Casing");
-			DMObject supplier = Add(OrganizationType.Objects(dm), "Name", "Supplier");
-			DMObject company = Add(Organization.Objects(dm), "Name", "Supplier B", "OrganizationType", supplier);
+			DMObject casing = Dialog.New(PipeType.Objects(dm), "Name", "Casing");
+			DMObject supplier = Dialog.New(OrganizationType.Objects(dm), "Name", "Supplier");
+			DMObject company = Dialog.New(Organization.Objects(dm), "Name", "Supplier B", "OrganizationType", supplier);
 			Dialog.Run(dm, null, null, form =>
 			{
-				GridControl pipes = Dialog.Find<GridControl>(Open(form, "Pipes"), "rshp_DM_Pipes");
+				GridControl pipes = Dialog.Grid(Dialog.Open(form, "Pipes"), "rshp_DM_Pipes");
 				int start = dm.Modifications.Count;
 				Dialog.Append(pipes);
 				GroupDescriptor step = dm.Modifications.GetLastGroupDescriptor();
 				Assert.Equal(new[] { start, start + 2 }, new[] { step.Start, step.End });
 				ModificationInfo created = (ModificationInfo)dm.Modifications[start].Tag, typed = (ModificationInfo)dm.Modifications[start + 1].Tag;
-				Assert.Equal(new object[] { Button(form, "Pipes"), casing, null }, new[] { created.Item, created.UndoInfo, typed.UndoInfo });
-				GridControl companies = Dialog.Find<GridControl>(Open(form, "Companies"), "rshp_DM_Organizations");
+				Assert.Equal(new object[] { Dialog.Item(form, "Pipes"), casing, null }, new[] { created.Item, created.UndoInfo, typed.UndoInfo });
+				GridControl companies = Dialog.Grid(Dialog.Open(form, "Companies"), "rshp_DM_Organizations");
 				start = dm.Modifications.Count;
 				Dialog.Type(companies, "attr_ContactDetails_Phone", "12");
 				Assert.Equal(start, dm.Modifications.GetLastGroupDescriptor().Start);
 				Dialog.Idle();
 				Dialog.Click(form, "b_Undo");
-				Assert.Equal(new object[] { start, null, 0 }, new object[] { dm.Modifications.Count, Get(company, "ContactDetails"), dm.GetObjects("DM_ContactDetails").Count });
+				Assert.Equal(new object[] { start, null, 0 }, new object[] { dm.Modifications.Count, Dialog.Get(company, "ContactDetails"), dm.GetObjects("DM_ContactDetails").Count });
 			});
 		}
 
@@ -330,17 +264,17 @@ namespace References.Tests
 		public void ExecuteFocusesTheParentThenTheObjectAndCollapsesTheParentPanelForTheChildCategoryOnly()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			Country russia = (Country)Add(Country.Objects(dm), "Name", "Russia"), kazakhstan = (Country)Add(Country.Objects(dm), "Name", "Kazakhstan");
-			DMObject tatarstan = Add(russia.States, "Name", "Tatarstan");
-			Add(kazakhstan.States, "Name", "Atyrau");
-			DMObject drillPipe = Add(PipeType.Objects(dm), "Name", "Drill pipe"), casing = Add(PipeType.Objects(dm), "Name", "Casing");
-			DMObject dp = Add(Pipe.Objects(dm), "Name", "DP 5in", "PipeType", drillPipe);
-			Add(Pipe.Objects(dm), "Name", "CSG 9 5/8", "PipeType", casing);
-			DMObject manufacturer = Add(OrganizationType.Objects(dm), "Name", "Manufacturer"), supplier = Add(OrganizationType.Objects(dm), "Name", "Supplier");
-			Add(Organization.Objects(dm), "Name", "Tatneft", "OrganizationType", manufacturer);
-			DMObject vendor = Add(Organization.Objects(dm), "Name", "Vendor", "OrganizationType", supplier);
-			DMObject devonian = Add(dm.GetObjects("DM_Formations"), "Name", "Devonian");
-			DMObject member = Add((DMObjectList)Get(devonian, "FormationMembers"), "Name", "Pashiysky");
+			Country russia = (Country)Dialog.New(Country.Objects(dm), "Name", "Russia"), kazakhstan = (Country)Dialog.New(Country.Objects(dm), "Name", "Kazakhstan");
+			DMObject tatarstan = Dialog.New(russia.States, "Name", "Tatarstan");
+			Dialog.New(kazakhstan.States, "Name", "Atyrau");
+			DMObject drillPipe = Dialog.New(PipeType.Objects(dm), "Name", "Drill pipe"), casing = Dialog.New(PipeType.Objects(dm), "Name", "Casing");
+			DMObject dp = Dialog.New(Pipe.Objects(dm), "Name", "DP 5in", "PipeType", drillPipe);
+			Dialog.New(Pipe.Objects(dm), "Name", "CSG 9 5/8", "PipeType", casing);
+			DMObject manufacturer = Dialog.New(OrganizationType.Objects(dm), "Name", "Manufacturer"), supplier = Dialog.New(OrganizationType.Objects(dm), "Name", "Supplier");
+			Dialog.New(Organization.Objects(dm), "Name", "Tatneft", "OrganizationType", manufacturer);
+			DMObject vendor = Dialog.New(Organization.Objects(dm), "Name", "Vendor", "OrganizationType", supplier);
+			DMObject devonian = Dialog.New(dm.GetObjects("DM_Formations"), "Name", "Devonian");
+			DMObject member = Dialog.New((DMObjectList)Dialog.Get(devonian, "FormationMembers"), "Name", "Pashiysky");
 			// category, object, parent grid, parent, grid, split container, collapsed
 			object[][] cases =
 			{
@@ -354,8 +288,8 @@ namespace References.Tests
 				Dialog.Run(dm, (Type)c[0], (DMObject)c[1], form =>
 				{
 					uc_NavItemForm f = form.R.Navigator.ActiveItem.Form;
-					Assert.Same(c[3], View(Dialog.Find<GridControl>(f, (string)c[2])).GetFocusedRow());
-					Assert.Same(c[1], View(Dialog.Find<GridControl>(f, (string)c[4])).GetFocusedRow());
+					Assert.Same(c[3], Dialog.View(Dialog.Grid(f, (string)c[2])).GetFocusedRow());
+					Assert.Same(c[1], Dialog.View(Dialog.Grid(f, (string)c[4])).GetFocusedRow());
 					Assert.Equal(c[6], Dialog.Find<SplitContainerControl>(f, (string)c[5]).Collapsed);
 				});
 		}

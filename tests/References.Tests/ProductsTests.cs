@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using DataModel;
@@ -16,36 +15,6 @@ namespace References.Tests
 {
 	public class ProductsTests
 	{
-		private static object Get(DMObject o, string key)
-		{
-			return TypeDescriptor.GetProperties(o)[key].GetValue(o);
-		}
-
-		private static DMObject New(DataManager dm, string list, string name)
-		{
-			DMObject o = dm.GetObjects(list).New();
-			TypeDescriptor.GetProperties(o)["Name"].SetValue(o, name);
-			return o;
-		}
-
-		private static DMObject ByName(DMObjectList list, string name)
-		{
-			foreach(DMObject o in list)
-				if(o.ToString() == name)
-					return o;
-			return null;
-		}
-
-		/// <summary>
-		/// Opens a navigator item as a click in the tree does and returns its screen.
-		/// </summary>
-		private static uc_NavItemForm Open(fReferences form, string caption)
-		{
-			NavButton button = form.R.Navigator.Items.Find(b => b.Caption == caption);
-			form.R.Navigator.ActiveItem = button;
-			return button.Form;
-		}
-
 		private static Control Find(Control parent, string text)
 		{
 			foreach(Control c in parent.Controls)
@@ -57,67 +26,26 @@ namespace References.Tests
 			return null;
 		}
 
-		private static GridControl Grid(Control screen, string name)
-		{
-			return Dialog.Find<GridControl>(screen, name);
-		}
-
-		private static List<string> Shown(GridControl gc)
-		{
-			ColumnView view = (ColumnView)gc.MainView;
-			List<string> names = new List<string>();
-			for(int h = 0; h < view.RowCount; h++)
-				names.Add(view.GetRow(h).ToString());
-			return names;
-		}
-
-		private static void FocusRow(GridControl gc, object row)
-		{
-			ColumnView view = (ColumnView)gc.MainView;
-			view.FocusedRowHandle = view.GetRowHandle(((DMObjectList)gc.DataSource).IndexOf(row));
-			Assert.Same(row, view.GetFocusedRow());
-		}
-
 		private static NavigatorCustomButton Bulletin(Control screen, string tag)
 		{
-			foreach(NavigatorCustomButton b in Grid(screen, "rshp_DM_Products").EmbeddedNavigator.Buttons.CustomButtons)
+			foreach(NavigatorCustomButton b in Dialog.Grid(screen, "rshp_DM_Products").EmbeddedNavigator.Buttons.CustomButtons)
 				if(Equals(b.Tag, tag))
 					return b;
 			return null;
-		}
-
-		/// <summary>
-		/// Runs the action on the next form this thread shows modally (a dialog, a file dialog, a message box).
-		/// </summary>
-		private static Timer OnModal(Action<Form> action)
-		{
-			Timer timer = new Timer() { Interval = 50 };
-			timer.Tick += delegate
-			{
-				foreach(Form f in Application.OpenForms)
-					if(f.Modal && f.Visible && !(f is fReferences) && !f.InvokeRequired)
-					{
-						timer.Stop();
-						action(f);
-						return;
-					}
-			};
-			timer.Start();
-			return timer;
 		}
 
 		[Fact]
 		public void ProductsScreenMaintainsGroupsProductsAndPackagesChecksThemAndSaves()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject maker = New(dm, "DM_Organizations", "Acme Chem");
-			DMObject sack = New(dm, "DM_PackageTypes", "Sack");
+			DMObject maker = Dialog.New(dm.GetObjects("DM_Organizations"), "Name", "Acme Chem");
+			DMObject sack = Dialog.New(dm.GetObjects("DM_PackageTypes"), "Name", "Sack");
 			DMObject powder = dm.GetObjects("DM_ProductTypes").GetObject(51);
-			DMObject kg = ((DMObjectList)Get(dm.GetObjects("DM_Domains").GetObject(5), "Units")).GetObject(6);
+			DMObject kg = ((DMObjectList)Dialog.Get(dm.GetObjects("DM_Domains").GetObject(5), "Units")).GetObject(6);
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm screen = Open(form, "Products");
-				GridControl groups = Grid(screen, "rshp_DM_ProductsGroups"), products = Grid(screen, "rshp_DM_Products"), packages = Grid(screen, "rshp_Product_ProductPackages");
+				uc_NavItemForm screen = Dialog.Open(form, "Products");
+				GridControl groups = Dialog.Grid(screen, "rshp_DM_ProductsGroups"), products = Dialog.Grid(screen, "rshp_DM_Products"), packages = Dialog.Grid(screen, "rshp_Product_ProductPackages");
 				Dialog.Idle();
 				Assert.Equal("Products list", Dialog.Find<Control>(screen, "gc_Products").Text);
 				Assert.False(products.EmbeddedNavigator.Buttons.Append.Enabled);
@@ -139,25 +67,23 @@ namespace References.Tests
 				Dialog.Type(packages, "rshp_ProductPackage_PackageType", sack);
 				Dialog.Idle();
 				Assert.Equal("Barite - packages list", Dialog.Find<Control>(screen, "gc_ProductPackages").Text);
-				Assert.Empty(((RepositoryItemComboBox)Dialog.FindColumn((ColumnView)products.MainView, "attr_Product_ConcentrationType").ColumnEdit).Items);
+				Assert.Empty(((RepositoryItemComboBox)Dialog.FindColumn(Dialog.View(products), "attr_Product_ConcentrationType").ColumnEdit).Items);
 				Dialog.Type(products, "attr_Product_Name", " ");
-				Exception error = null;
-				Assert.False(form.R.Navigator.ActiveItem.IsDataCorrect(ref error));
-				Assert.Equal("[Product].[Name] must not be empty.", error.Message);
+				Assert.Equal("[Product].[Name] must not be empty.", Dialog.CheckMessage(form, "Products"));
 				Dialog.Type(products, "attr_Product_Name", "Barite");
 				Dialog.Click(form, "b_Ok");
 				Assert.False(form.Visible);
 			});
 			DataManager reloaded = DataManager.Load(dm.FileName);
-			Product barite = (Product)ByName(reloaded.GetObjects("DM_Products"), "Barite");
+			Product barite = (Product)Dialog.ByName(reloaded.GetObjects("DM_Products"), "Barite");
 			Assert.Equal("Weighting agents", barite.ProductsGroup.Name);
 			Assert.Equal(51, barite.ProductType.ID);
-			Assert.Equal(0.0, Get(barite, "SpecificGravity"));
-			Assert.Equal("Acme Chem", Get(barite, "Manufacturer").ToString());
+			Assert.Equal(0.0, Dialog.Get(barite, "SpecificGravity"));
+			Assert.Equal("Acme Chem", Dialog.Get(barite, "Manufacturer").ToString());
 			DMObject package = barite.Packages[0];
-			Assert.Equal(25.0, Get(package, "QuantityProduct"));
-			Assert.Equal("Kilogram", Get(package, "QuantityMU").ToString());
-			Assert.Equal("Sack", Get(package, "PackageType").ToString());
+			Assert.Equal(25.0, Dialog.Get(package, "QuantityProduct"));
+			Assert.Equal("Kilogram", Dialog.Get(package, "QuantityMU").ToString());
+			Assert.Equal("Sack", Dialog.Get(package, "PackageType").ToString());
 		}
 
 		[Fact]
@@ -168,26 +94,26 @@ namespace References.Tests
 			{
 				foreach(string caption in new[] { "Hole Muds", "Mud Bases" })
 				{
-					uc_NavItemForm screen = Open(form, caption);
-					GridControl groups = Grid(screen, "rshp_DM_ProductsGroups"), products = Grid(screen, "rshp_DM_Products");
+					uc_NavItemForm screen = Dialog.Open(form, caption);
+					GridControl groups = Dialog.Grid(screen, "rshp_DM_ProductsGroups"), products = Dialog.Grid(screen, "rshp_DM_Products");
 					Assert.False(groups.EmbeddedNavigator.Buttons.Append.Visible);
 					Assert.False(groups.EmbeddedNavigator.Buttons.Remove.Visible);
-					ColumnView groupsView = (ColumnView)groups.MainView;
+					ColumnView groupsView = Dialog.View(groups);
 					groupsView.FocusedColumn = Dialog.FindColumn(groupsView, "attr_ProductsGroup_Name");
 					groupsView.ShowEditor();
 					Assert.Null(groupsView.ActiveEditor);
-					ProductsGroup group = (ProductsGroup)((ColumnView)groups.MainView).GetRow(1);
-					FocusRow(groups, group);
+					ProductsGroup group = (ProductsGroup)Dialog.View(groups).GetRow(1);
+					Dialog.Focus(groups, group);
 					Dialog.Append(products);
-					Product product = (Product)((ColumnView)products.MainView).GetFocusedRow();
+					Product product = (Product)Dialog.View(products).GetFocusedRow();
 					Assert.Same(group, product.ProductsGroup);
 					Assert.Equal(DMConstants.productType_Liquid, product.ProductType.ID);
 					Assert.Equal("Created " + group.Name + " product", dm.Modifications.GetLastGroupDescriptor().Name);
 					Dialog.Type(products, "attr_Product_Name", "Brine");
 					Dialog.Type(products, "attr_Product_SpecificGravity", "1.2");
 					Dialog.Type(products, "attr_Product_SpecificGravity", null);
-					Assert.Equal(0.0, Get(product, "SpecificGravity"));
-					Assert.Equal(new[] { "Brine" }, Shown(products));
+					Assert.Equal(0.0, Dialog.Get(product, "SpecificGravity"));
+					Assert.Equal(new[] { "Brine" }, Dialog.Shown(products));
 				}
 			});
 		}
@@ -196,22 +122,22 @@ namespace References.Tests
 		public void BulletinIsLoadedFromAChosenFileAsOneChangeAndShownThroughATemporaryFile()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject group = New(dm, "DM_ProductsGroups", "Viscosifiers");
-			Product product = (Product)New(dm, "DM_Products", "Bentonite");
+			DMObject group = Dialog.New(dm.GetObjects("DM_ProductsGroups"), "Name", "Viscosifiers");
+			Product product = (Product)Dialog.New(dm.GetObjects("DM_Products"), "Name", "Bentonite");
 			product.ProductsGroup = (ProductsGroup)group;
 			string file = Path.Combine(Path.GetTempPath(), "bentonite-" + Guid.NewGuid().ToString("N") + ".pdf");
 			byte[] data = { 37, 80, 68, 70, 1, 2, 3 };
 			File.WriteAllBytes(file, data);
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm screen = Open(form, "Products");
-				GridControl products = Grid(screen, "rshp_DM_Products");
-				FocusRow(Grid(screen, "rshp_DM_ProductsGroups"), group);
-				FocusRow(products, product);
+				uc_NavItemForm screen = Dialog.Open(form, "Products");
+				GridControl products = Dialog.Grid(screen, "rshp_DM_Products");
+				Dialog.Focus(Dialog.Grid(screen, "rshp_DM_ProductsGroups"), group);
+				Dialog.Focus(products, product);
 				Dialog.Idle();
 				Assert.False(Bulletin(screen, "ShowBulletin").Enabled);
 				int count = dm.Modifications.Count;
-				OnModal(dialog =>
+				Dialog.OnModal(dialog =>
 				{
 					foreach(Control c in dialog.Controls)
 						if(c is ComboBox && (c as ComboBox).DropDownStyle == ComboBoxStyle.DropDown)
@@ -230,7 +156,7 @@ namespace References.Tests
 				string shown = Path.Combine(Path.GetTempPath(), Path.GetFileName(file));
 				File.Delete(file);
 				// With no program for PDF files (as here) a message says so; the program goes on.
-				Timer box = OnModal(f => f.Close());
+				Timer box = Dialog.OnModal(f => f.Close());
 				products.EmbeddedNavigator.Buttons.DoClick(Bulletin(screen, "ShowBulletin"));
 				box.Dispose();
 				Assert.Equal(data, File.ReadAllBytes(shown));
@@ -244,27 +170,27 @@ namespace References.Tests
 		public void MeasureUnitButtonShowsForTypedProductsAndOpensTheUnitsOfTheCellsDomain()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject group = New(dm, "DM_ProductsGroups", "Weighting agents");
+			DMObject group = Dialog.New(dm.GetObjects("DM_ProductsGroups"), "Name", "Weighting agents");
 			DMObject mass = dm.GetObjects("DM_Domains").GetObject(5);
-			Product typed = (Product)New(dm, "DM_Products", "Barite"), untyped = (Product)New(dm, "DM_Products", "Bentonite");
+			Product typed = (Product)Dialog.New(dm.GetObjects("DM_Products"), "Name", "Barite"), untyped = (Product)Dialog.New(dm.GetObjects("DM_Products"), "Name", "Bentonite");
 			typed.ProductsGroup = untyped.ProductsGroup = (ProductsGroup)group;
 			typed.ProductType = (ProductType)dm.GetObjects("DM_ProductTypes").GetObject(51);
 			DMObject package = typed.Packages.New();
-			TypeDescriptor.GetProperties(package)["QuantityMU"].SetValue(package, ((DMObjectList)Get(mass, "Units")).GetObject(6));
+			Dialog.Set(package, "QuantityMU", ((DMObjectList)Dialog.Get(mass, "Units")).GetObject(6));
 			untyped.Packages.New();
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm screen = Open(form, "Products");
-				GridControl products = Grid(screen, "rshp_DM_Products"), packages = Grid(screen, "rshp_Product_ProductPackages");
-				ColumnView view = (ColumnView)packages.MainView;
-				FocusRow(Grid(screen, "rshp_DM_ProductsGroups"), group);
-				FocusRow(products, typed);
+				uc_NavItemForm screen = Dialog.Open(form, "Products");
+				GridControl products = Dialog.Grid(screen, "rshp_DM_Products"), packages = Dialog.Grid(screen, "rshp_Product_ProductPackages");
+				ColumnView view = Dialog.View(packages);
+				Dialog.Focus(Dialog.Grid(screen, "rshp_DM_ProductsGroups"), group);
+				Dialog.Focus(products, typed);
 				view.FocusedColumn = Dialog.FindColumn(view, "rshp_ProductPackage_QuantityMU");
 				view.ShowEditor();
 				ButtonEdit editor = (ButtonEdit)view.ActiveEditor;
 				Assert.True(editor.Properties.Buttons[1].Visible);
 				string domain = null;
-				OnModal(dialog =>
+				Dialog.OnModal(dialog =>
 				{
 					Assert.IsType<MeasureUnits.fMeasureUnits>(dialog);
 					foreach(Control c in dialog.Controls)
@@ -280,7 +206,7 @@ namespace References.Tests
 					units.Add(unit.ToString());
 				Assert.Equal(new[] { "Cubic metre", "Barrel", "Litre", "Kilogram", "Pound", "Tonne", "New unit" }, units);
 				view.CloseEditor();
-				FocusRow(products, untyped);
+				Dialog.Focus(products, untyped);
 				view.ShowEditor();
 				Assert.False(((ButtonEdit)view.ActiveEditor).Properties.Buttons[1].Visible);
 			});
@@ -290,12 +216,12 @@ namespace References.Tests
 		public void GroupFiltersHideTheFourFluidGroupsOnProductsAndShowOnlyTheirOwnOnTheFluidScreens()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			New(dm, "DM_ProductsGroups", "Salts");
+			Dialog.New(dm.GetObjects("DM_ProductsGroups"), "Name", "Salts");
 			Dialog.Run(dm, null, null, form =>
 			{
-				Assert.Equal(new[] { "Salts" }, Shown(Grid(Open(form, "Products"), "rshp_DM_ProductsGroups")));
-				Assert.Equal(new[] { "Oil-base fluid types", "Water-base fluid types" }, Shown(Grid(Open(form, "Hole Muds"), "rshp_DM_ProductsGroups")));
-				Assert.Equal(new[] { "Oil base fluids", "Water base fluids" }, Shown(Grid(Open(form, "Mud Bases"), "rshp_DM_ProductsGroups")));
+				Assert.Equal(new[] { "Salts" }, Dialog.Shown(Dialog.Grid(Dialog.Open(form, "Products"), "rshp_DM_ProductsGroups")));
+				Assert.Equal(new[] { "Oil-base fluid types", "Water-base fluid types" }, Dialog.Shown(Dialog.Grid(Dialog.Open(form, "Hole Muds"), "rshp_DM_ProductsGroups")));
+				Assert.Equal(new[] { "Oil base fluids", "Water base fluids" }, Dialog.Shown(Dialog.Grid(Dialog.Open(form, "Mud Bases"), "rshp_DM_ProductsGroups")));
 			});
 		}
 
@@ -303,20 +229,21 @@ namespace References.Tests
 		public void NewProductIsOneUndoStepThatFocusesItsGroupAgain()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			DMObject salts = New(dm, "DM_ProductsGroups", "Salts"), polymers = New(dm, "DM_ProductsGroups", "Polymers");
+			DMObject salts = Dialog.New(dm.GetObjects("DM_ProductsGroups"), "Name", "Salts"), polymers = Dialog.New(dm.GetObjects("DM_ProductsGroups"), "Name", "Polymers");
 			int count = dm.Modifications.Count;
 			Dialog.Run(dm, null, null, form =>
 			{
-				uc_NavItemForm screen = Open(form, "Products");
-				GridControl groups = Grid(screen, "rshp_DM_ProductsGroups"), products = Grid(screen, "rshp_DM_Products");
-				FocusRow(groups, salts);
+				uc_NavItemForm screen = Dialog.Open(form, "Products");
+				GridControl groups = Dialog.Grid(screen, "rshp_DM_ProductsGroups"), products = Dialog.Grid(screen, "rshp_DM_Products");
+				Dialog.Focus(groups, salts);
 				Dialog.Append(products);
 				Assert.Equal("Created Salts product", dm.Modifications.GetLastGroupDescriptor().Name);
-				FocusRow(groups, polymers);
+				Dialog.Focus(groups, polymers);
+				Dialog.Idle();
 				Dialog.Click(form, "b_Undo");
 				Assert.Equal(count, dm.Modifications.Count);
-				Assert.Same(salts, ((ColumnView)groups.MainView).GetFocusedRow());
-				Assert.Empty(Shown(products));
+				Assert.Same(salts, Dialog.View(groups).GetFocusedRow());
+				Assert.Empty(Dialog.Shown(products));
 			});
 		}
 	}

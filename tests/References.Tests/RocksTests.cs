@@ -1,7 +1,4 @@
-using System;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO;
 using System.Windows.Forms;
 using DataModel;
 using DevExpress.XtraEditors;
@@ -15,31 +12,12 @@ namespace References.Tests
 {
 	public class RocksTests
 	{
-		private static NavButton Open(fReferences form)
-		{
-			NavButton button = form.R.Navigator.Items.Find(i => i.Caption == "Rock Types");
-			form.R.Navigator.ActiveItem = button;
-			return button;
-		}
-
-		private static byte[] Png(Color color)
-		{
-			using(Bitmap bitmap = new Bitmap(8, 4))
-			using(MemoryStream stream = new MemoryStream())
-			{
-				using(Graphics g = Graphics.FromImage(bitmap))
-					g.Clear(color);
-				bitmap.Save(stream, ImageFormat.Png);
-				return stream.ToArray();
-			}
-		}
-
 		/// <summary>
 		/// Puts the file bytes into the focused rock's Image cell as the Load button does after its file dialog.
 		/// </summary>
 		private static void LoadImage(GridControl gc, byte[] data)
 		{
-			ColumnView view = (ColumnView)gc.MainView;
+			ColumnView view = Dialog.View(gc);
 			view.FocusedColumn = Dialog.FindColumn(view, "attr_Rock_Image");
 			view.ShowEditor();
 			Assert.IsType<PictureEdit>(view.ActiveEditor);
@@ -53,12 +31,9 @@ namespace References.Tests
 			DataManager dm = Dialog.LoadSeed();
 			Dialog.Run(dm, null, null, form =>
 			{
-				NavButton button = Open(form);
-				GridControl gc = Dialog.Find<GridControl>(button.Form, "rshp_DM_Rocks");
+				GridControl gc = Dialog.Grid(Dialog.Open(form, "Rock Types"), "rshp_DM_Rocks");
 				Dialog.Append(gc);
-				Exception error = null;
-				Assert.False(button.IsDataCorrect(ref error));
-				Assert.Contains("[Rock].[Name]", error.Message);
+				Assert.Contains("[Rock].[Name]", Dialog.CheckMessage(form, "Rock Types"));
 				Dialog.Type(gc, "attr_Rock_Name", "  Shale ");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_Rock_Name", "Chalk");
@@ -80,11 +55,11 @@ namespace References.Tests
 			DataManager dm = Dialog.LoadSeed();
 			Dialog.Run(dm, null, null, form =>
 			{
-				NavButton button = Open(form);
-				GridControl gc = Dialog.Find<GridControl>(button.Form, "rshp_DM_Rocks");
-				Button load = Dialog.Find<Button>(button.Form, "b_Image_Load");
-				Button save = Dialog.Find<Button>(button.Form, "b_Image_Save");
-				Button delete = Dialog.Find<Button>(button.Form, "b_Image_Delete");
+				uc_NavItemForm screen = Dialog.Open(form, "Rock Types");
+				GridControl gc = Dialog.Grid(screen, "rshp_DM_Rocks");
+				Button load = Dialog.Find<Button>(screen, "b_Image_Load");
+				Button save = Dialog.Find<Button>(screen, "b_Image_Save");
+				Button delete = Dialog.Find<Button>(screen, "b_Image_Delete");
 				Dialog.Idle();
 				Assert.False(load.Enabled);
 				Dialog.Append(gc);
@@ -92,13 +67,13 @@ namespace References.Tests
 				Dialog.Idle();
 				Assert.True(load.Enabled);
 				Assert.False(save.Enabled || delete.Enabled);
-				byte[] png = Png(Color.Red);
+				byte[] png = Dialog.Png(Color.Red);
 				LoadImage(gc, png);
-				Rock rock = (Rock)((ColumnView)gc.MainView).GetFocusedRow();
+				Rock rock = (Rock)Dialog.View(gc).GetFocusedRow();
 				Assert.Equal(png, rock.Image);
 				Dialog.Idle();
 				Assert.True(save.Enabled && delete.Enabled);
-				Dialog.Click(button.Form, "b_Image_Delete");
+				Dialog.Click(screen, "b_Image_Delete");
 				Assert.Null(rock.Image);
 				Dialog.Idle();
 				Assert.False(save.Enabled || delete.Enabled);
@@ -109,18 +84,18 @@ namespace References.Tests
 		public void ImageSurvivesSaveAndReloadAndEachImageChangeIsUndone()
 		{
 			DataManager dm = Dialog.LoadSeed();
-			byte[] red = Png(Color.Red), blue = Png(Color.Blue);
+			byte[] red = Dialog.Png(Color.Red), blue = Dialog.Png(Color.Blue);
 			Dialog.Run(dm, null, null, form =>
 			{
-				NavButton button = Open(form);
-				GridControl gc = Dialog.Find<GridControl>(button.Form, "rshp_DM_Rocks");
+				uc_NavItemForm screen = Dialog.Open(form, "Rock Types");
+				GridControl gc = Dialog.Grid(screen, "rshp_DM_Rocks");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_Rock_Name", "Shale");
 				LoadImage(gc, red);
 				LoadImage(gc, blue);
 				Dialog.Idle();
-				Dialog.Click(button.Form, "b_Image_Delete");
-				Rock rock = (Rock)((ColumnView)gc.MainView).GetFocusedRow();
+				Dialog.Click(screen, "b_Image_Delete");
+				Rock rock = (Rock)Dialog.View(gc).GetFocusedRow();
 				Dialog.Idle();
 				Dialog.Click(form, "b_Undo");
 				Assert.Equal(blue, rock.Image);

@@ -1,79 +1,28 @@
-using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
-using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Kernel.Data;
-using Navigator;
 using Xunit;
 
 namespace References.Tests
 {
 	public class SimpleListsTests
 	{
-		private static object Value(DMObject o, string key)
-		{
-			return TypeDescriptor.GetProperties(o)[key].GetValue(o);
-		}
-
 		private static List<object> Values(DMObjectList list, string key)
 		{
 			List<object> values = new List<object>();
 			foreach(DMObject o in list)
-				values.Add(Value(o, key));
+				values.Add(Dialog.Get(o, key));
 			return values;
 		}
 
 		private static List<object> Shown(GridControl gc, string key)
 		{
-			ColumnView view = (ColumnView)gc.MainView;
 			List<object> values = new List<object>();
-			for(int h = 0; h < view.RowCount; h++)
-				values.Add(Value((DMObject)view.GetRow(h), key));
+			for(int h = 0; h < Dialog.View(gc).RowCount; h++)
+				values.Add(Dialog.Get((DMObject)Dialog.View(gc).GetRow(h), key));
 			return values;
-		}
-
-		/// <summary>
-		/// Makes the navigator item with this caption active, as a click on it does, and returns its screen's grid.
-		/// </summary>
-		private static GridControl Open(fReferences form, string caption, string grid)
-		{
-			NavButton button = form.R.Navigator.Items.Find(b => b.Caption == caption);
-			form.R.Navigator.ActiveItem = button;
-			return Dialog.Find<GridControl>(button.Form, grid);
-		}
-
-		/// <summary>
-		/// Runs an action that shows a message box; returns the box's title and text, and closes it.
-		/// </summary>
-		private static string[] MessageOf(Action action)
-		{
-			string[] message = null;
-			Timer timer = new Timer() { Interval = 50 };
-			timer.Tick += delegate
-			{
-				foreach(Form f in Application.OpenForms)
-					if(f.Modal && !(f is fReferences))
-					{
-						timer.Stop();
-						System.Reflection.FieldInfo text = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-						message = new[] { f.Text, text != null ? (string)text.GetValue(f) : null };
-						f.Close();
-						return;
-					}
-			};
-			timer.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				timer.Dispose();
-			}
-			return message;
 		}
 
 		[Fact]
@@ -98,7 +47,7 @@ namespace References.Tests
 			{
 				foreach(string[] s in screens)
 				{
-					GridControl gc = Open(form, s[0], s[1]);
+					GridControl gc = Dialog.Grid(Dialog.Open(form, s[0]), s[1]);
 					string column = "attr_" + s[2] + "_Name";
 					foreach(string name in new[] { " Gamma ", "Alpha  ", "  Beta" })
 					{
@@ -106,16 +55,16 @@ namespace References.Tests
 						Dialog.Type(gc, column, name);
 					}
 					Assert.Equal(new object[] { "Alpha", "Beta", "Gamma" }, Shown(gc, "Name"));
-					((ColumnView)gc.MainView).FocusedRowHandle = 2;
+					Dialog.View(gc).FocusedRowHandle = 2;
 					Dialog.Type(gc, column, " Delta");
 					Assert.Equal(new object[] { "Alpha", "Beta", "Delta" }, Shown(gc, "Name"));
-					((ColumnView)gc.MainView).FocusedRowHandle = 0;
+					Dialog.View(gc).FocusedRowHandle = 0;
 					Dialog.Remove(gc);
 					Assert.Equal(new object[] { "Beta", "Delta" }, Shown(gc, "Name"));
 				}
 				foreach(string[] s in new[] { new[] { "Hole Sizes", "rshp_DM_HoleSizes", "HoleSize" }, new[] { "Bit Sizes", "rshp_DM_BitSizes", "BitSize" } })
 				{
-					GridControl gc = Open(form, s[0], s[1]);
+					GridControl gc = Dialog.Grid(Dialog.Open(form, s[0]), s[1]);
 					foreach(string diameter in new[] { "12.25", "8.5", "17.5" })
 					{
 						Dialog.Append(gc);
@@ -144,7 +93,7 @@ namespace References.Tests
 			{
 				foreach(string[] s in new[] { new[] { "Hole Sizes", "rshp_DM_HoleSizes", "HoleSize" }, new[] { "Bit Sizes", "rshp_DM_BitSizes", "BitSize" } })
 				{
-					GridControl gc = Open(form, s[0], s[1]);
+					GridControl gc = Dialog.Grid(Dialog.Open(form, s[0]), s[1]);
 					Dialog.Append(gc);
 					Dialog.Type(gc, "attr_" + s[2] + "_Diameter", "6.125");
 					Dialog.Type(gc, "attr_" + s[2] + "_Diameter", "");
@@ -159,8 +108,8 @@ namespace References.Tests
 			DataManager dm = Dialog.LoadSeed();
 			Dialog.Run(dm, null, null, form =>
 			{
-				GridControl gc = Open(form, "Currencies", "rshp_DM_Currencies");
-				ColumnView view = (ColumnView)gc.MainView;
+				GridControl gc = Dialog.Grid(Dialog.Open(form, "Currencies"), "rshp_DM_Currencies");
+				ColumnView view = Dialog.View(gc);
 				foreach(string[] c in new[] { new[] { " US dollar ", " USD " }, new[] { "Euro", "EUR " }, new[] { "Dollar", "USD" } })
 				{
 					Dialog.Append(gc);
@@ -185,13 +134,13 @@ namespace References.Tests
 			byte[] before = File.ReadAllBytes(dm.FileName);
 			Dialog.Run(dm, null, null, form =>
 			{
-				GridControl gc = Open(form, "Bit Types", "rshp_DM_BitTypes");
+				GridControl gc = Dialog.Grid(Dialog.Open(form, "Bit Types"), "rshp_DM_BitTypes");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_BitType_Name", "Roller cone");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_BitType_Name", "   ");
-				Open(form, "Currencies", "rshp_DM_Currencies");
-				string[] message = MessageOf(() => Dialog.Click(form, "b_Save"));
+				Dialog.Open(form, "Currencies");
+				string[] message = Dialog.MessageOf(() => Dialog.Click(form, "b_Save"));
 				Assert.Equal("Error", message[0]);
 				Assert.Contains("BitType", message[1]);
 				Assert.Equal("Bit Types", form.R.Navigator.ActiveItem.Caption);
@@ -205,11 +154,11 @@ namespace References.Tests
 			DataManager dm = Dialog.LoadSeed();
 			Dialog.Run(dm, null, null, form =>
 			{
-				GridControl gc = Open(form, "Hole Sizes", "rshp_DM_HoleSizes");
+				GridControl gc = Dialog.Grid(Dialog.Open(form, "Hole Sizes"), "rshp_DM_HoleSizes");
 				Dialog.Append(gc);
 				Dialog.Type(gc, "attr_HoleSize_Diameter", "8.5");
 				Dialog.Type(gc, "attr_HoleSize_Diameter", "12.25");
-				Open(form, "Rock Ages", "rshp_DM_RockAges");
+				Dialog.Open(form, "Rock Ages");
 				Dialog.Click(form, "b_Undo");
 				Assert.Equal("Hole Sizes", form.R.Navigator.ActiveItem.Caption);
 				Assert.Equal(new object[] { 8.5 }, Shown(gc, "Diameter"));
