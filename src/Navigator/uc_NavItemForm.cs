@@ -243,12 +243,12 @@ namespace Navigator
 				Dictionary<string, string> tag = uc_Navigator.ParseTag(col.Tag as string);
 				if(!m.Success)
 					continue;
-				string key = m.Groups[3].Value;
+				string key = m.Groups[3].Value, caption;
+				if(tag.TryGetValue("Caption", out caption))
+					col.Caption = caption;
 				if(m.Groups[1].Value == "func")
 				{
 					col.UnboundType = DevExpress.Data.UnboundColumnType.String;
-					if(tag.ContainsKey("Caption"))
-						col.Caption = tag["Caption"];
 					continue;
 				}
 				string path;
@@ -261,10 +261,7 @@ namespace Navigator
 				// a column on a path is served by PathValue, which creates the path's object when a cell is set
 				col.UnboundType = !onPath ? DevExpress.Data.UnboundColumnType.Bound : a != null && a.Type == AttributeType.Double
 					? DevExpress.Data.UnboundColumnType.Decimal : DevExpress.Data.UnboundColumnType.String;
-				string caption;
-				if(tag.TryGetValue("Caption", out caption))
-					col.Caption = caption;
-				else if(String.IsNullOrEmpty(col.Caption) && a != null)
+				if(caption == null && String.IsNullOrEmpty(col.Caption) && a != null)
 					col.Caption = a.Name;
 				if(a != null && a.Type == AttributeType.Ref && col.ColumnEdit != null)
 					SetLookupSource(col.ColumnEdit, DataManager.DataModel.Entities[a.Target]);
@@ -272,7 +269,7 @@ namespace Navigator
 			view.CustomUnboundColumnData += delegate(object sender, CustomColumnDataEventArgs e)
 			{
 				if(e.IsGetData && e.Column.Name.StartsWith("func"))
-					e.Value = DoGetFunctionValue(NamePattern.Match(e.Column.Name).Groups[2].Value + "_" + NamePattern.Match(e.Column.Name).Groups[3].Value, e.Row as DMObject);
+					e.Value = DoGetFunctionValue(e.Column.Name.Substring(e.Column.Name.IndexOf('_') + 1), e.Row as DMObject);
 				else if(e.Column.Name.StartsWith("attr") && e.Row is DMObject)
 					PathValue(e, e.Column.FieldName.Split('.'));
 			};
