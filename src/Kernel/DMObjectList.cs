@@ -44,15 +44,21 @@ namespace Kernel.Data
 		}
 
 		/// <summary>
-		/// Removes the object and logs its deletion.
+		/// Removes the object and logs its deletion; the references to it are cleared and the objects it owns are
+		/// deleted in the same undo step.
 		/// </summary>
 		public void Delete(DMObject o)
 		{
-			int index = items.IndexOf(o);
-			if(index < 0)
+			if(items.IndexOf(o) < 0)
 				return;
+			ModificationList log = DataManager.Modifications;
+			int start = log.Count;
+			DataManager.Unlink(o);
+			int index = items.IndexOf(o);
 			RemoveRaw(index);
 			DataManager.Log(new ObjectDeleted(this, o, index));
+			if(log.Count > start + 1)
+				log.MarkAsGroup(start, log[log.Count - 1].Name);
 		}
 
 		public DMObject GetObject(int id)

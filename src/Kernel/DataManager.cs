@@ -121,6 +121,44 @@ namespace Kernel.Data
 			return o;
 		}
 
+		/// <summary>
+		/// Before an object is deleted: clears the references that other objects hold to it or to its children,
+		/// and deletes the objects it owns.
+		/// </summary>
+		internal void Unlink(DMObject o)
+		{
+			List<DMObject> deleted = new List<DMObject>();
+			Collect(o, deleted);
+			foreach(DMObjectList list in lists.Values)
+				ClearReferences(list, deleted);
+			foreach(AttributeDescription a in o.Entity.Attributes.Values)
+			{
+				DMObject owned = a.Owned ? o.RawGet(a.Key) as DMObject : null;
+				if(owned != null && owned.List != null)
+					owned.List.Delete(owned);
+			}
+		}
+
+		private static void Collect(DMObject o, List<DMObject> objects)
+		{
+			objects.Add(o);
+			foreach(AttributeDescription a in o.Entity.Attributes.Values)
+				if(a.Type == AttributeType.Children)
+					foreach(DMObject child in (DMObjectList)o.RawGet(a.Key))
+						Collect(child, objects);
+		}
+
+		private static void ClearReferences(DMObjectList list, List<DMObject> deleted)
+		{
+			foreach(DMObject holder in list)
+				if(!deleted.Contains(holder))
+					foreach(AttributeDescription a in holder.Entity.Attributes.Values)
+						if(a.Type == AttributeType.Ref && deleted.Contains(holder.RawGet(a.Key) as DMObject))
+							holder.RawSet(a.Key, null);
+						else if(a.Type == AttributeType.Children)
+							ClearReferences((DMObjectList)holder.RawGet(a.Key), deleted);
+		}
+
 		internal void Log(CustomModification m)
 		{
 			if(!Undoing && !Loading)

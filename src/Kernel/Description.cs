@@ -16,6 +16,8 @@ namespace Kernel.Description
 		public string Key, Name, Target;
 		public AttributeType Type;
 		public bool Required;
+		/// <summary>A reference to an object that belongs to this one and is deleted with it.</summary>
+		public bool Owned;
 		public int Domain;
 		public EntityDescription Entity;
 
@@ -83,6 +85,7 @@ namespace Kernel.Description
 					a.Type = (AttributeType)Enum.Parse(typeof(AttributeType), xa.GetAttribute("Type"), true);
 					a.Target = xa.GetAttribute("Target");
 					a.Required = xa.GetAttribute("Required") == "true";
+					a.Owned = xa.GetAttribute("Owned") == "true";
 					a.Domain = xa.HasAttribute("Domain") ? int.Parse(xa.GetAttribute("Domain")) : 0;
 					e.Attributes[a.Key] = a;
 				}

@@ -264,6 +264,32 @@ namespace References.Tests
 		}
 
 		[Fact]
+		public void RemovingAnObjectClearsTheReferencesToItAndDeletesWhatItOwnsInOneUndoStep()
+		{
+			DMObject model = Add("DM_BitModels", "BX-1", "BitType", "Roller cone");
+			Dialog.Run(dm, typeof(RSEModel), null, form =>
+			{
+				GridControl models = Dialog.Grid(form, "rshp_DM_RSEModels");
+				Dialog.Append(models);
+				Dialog.Type(models, "attr_RSEModel_Name", "Set A");
+				Dialog.Type(models, "attr_RSE_StandPipeLength", Number(12.5));
+				Dialog.Remove(models);
+				Assert.Empty(dm.GetObjects("DM_RSE"));
+				GridControl types = Dialog.Grid(Dialog.Open(form, "Bit Types"), "rshp_DM_BitTypes");
+				Dialog.Focus(types, o["Roller cone"]);
+				Dialog.Remove(types);
+				ColumnView view = Dialog.View(Dialog.Grid(Dialog.Open(form, "Bit Models"), "rshp_DM_BitModels"));
+				Assert.Equal("", view.GetRowCellDisplayText(0, Dialog.FindColumn(view, "rshp_BitModel_BitType")));
+				Dialog.Idle();
+				Dialog.Click(form, "b_Undo");
+				Assert.Same(o["Roller cone"], Dialog.Get(model, "BitType"));
+				Dialog.Click(form, "b_Ok");
+			});
+			Assert.Equal("Roller cone", Text(Saved("DM_BitModels", "BX-1"), "BitType"));
+			Assert.Empty(DataManager.Load(dm.FileName).GetObjects("DM_RSE"));
+		}
+
+		[Fact]
 		public void GroupByBoxClearGroupingAndRowAutoHeightButtonsWorkOnEveryScreenThatHasThem()
 		{
 			Dialog.Run(dm, null, null, form =>
