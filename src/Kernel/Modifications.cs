@@ -147,13 +147,16 @@ namespace Kernel.Data
 		}
 
 		/// <summary>
-		/// Undoes entries until Count == index, raising UndoModification for each before it is reverted.
+		/// Undoes entries until Count == index, raising UndoModification for each before it is reverted; an undo
+		/// that changes the units of the current unit system reads the screens again, as choosing a unit does.
 		/// </summary>
 		public void UndoTo(int index)
 		{
+			bool units = false;
 			while(Count > Math.Max(index, 0))
 			{
 				CustomModification m = entries[Count - 1];
+				units |= m.Object.Owner != null && m.Object.Owner == dm.UnitSystem;
 				dm.OnUndoModification(m);
 				dm.Undoing = true;
 				try
@@ -167,6 +170,8 @@ namespace Kernel.Data
 				entries.RemoveAt(Count - 1);
 				Truncate(Count);
 			}
+			if(units)
+				dm.UnitSystem = dm.UnitSystem;
 		}
 
 		/// <summary>

@@ -70,7 +70,16 @@ namespace MeasureUnits
 				if(unit == null || tb.Text.Trim().Length == 0)
 					return;
 				PropertyDescriptor pd = TypeDescriptor.GetProperties(unit)[key];
-				pd.SetValue(unit, pd.PropertyType == typeof(double) ? (object)double.Parse(tb.Text) : tb.Text.Trim());
+				try
+				{
+					pd.SetValue(unit, pd.PropertyType == typeof(double) ? (object)double.Parse(tb.Text) : tb.Text.Trim());
+				}
+				catch(Exception)
+				{
+					// not a number: the stored value is shown again
+					tb.Text = Convert.ToString(pd.GetValue(unit));
+					return;
+				}
 				lb_Units.Items[lb_Units.SelectedIndex] = unit;
 			};
 		}
@@ -103,9 +112,11 @@ namespace MeasureUnits
 		{
 			if(Units == null)
 				return;
+			int start = DM.Modifications.Count;
 			DMObject unit = Units.New();
 			TypeDescriptor.GetProperties(unit)["Name"].SetValue(unit, "New unit");
 			TypeDescriptor.GetProperties(unit)["Factor"].SetValue(unit, 1.0);
+			DM.Modifications.MarkAsGroup(start, DM.Modifications[start].Name);
 			FillUnits(unit);
 		}
 

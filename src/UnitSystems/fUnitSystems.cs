@@ -136,6 +136,7 @@ namespace UnitSystems
 			ComboBox cb = (ComboBox)sender;
 			if(Reading)
 				return;
+			int start = DM.Modifications.Count;
 			DMObject choice = UnitChoice((DMObject)cb.Tag);
 			if(choice == null)
 			{
@@ -143,14 +144,18 @@ namespace UnitSystems
 				SetValue(choice, "Domain", cb.Tag);
 			}
 			SetValue(choice, "Unit", cb.SelectedItem);
+			if(DM.Modifications.Count > start)
+				DM.Modifications.MarkAsGroup(start, DM.Modifications[DM.Modifications.Count - 1].Name);
 			if(DM.UnitSystem == Selected)
 				DM.UnitSystem = Selected;
 		}
 
 		private void b_Add_Click(object sender, EventArgs e)
 		{
+			int start = DM.Modifications.Count;
 			UnitSystem us = (UnitSystem)DM.GetObjects("DM_UnitSystems").New();
 			SetValue(us, "Name", "New unit system");
+			DM.Modifications.MarkAsGroup(start, DM.Modifications[start].Name);
 			FillList(us);
 		}
 

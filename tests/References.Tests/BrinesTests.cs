@@ -165,7 +165,7 @@ namespace References.Tests
 		}
 
 		[Fact]
-		public void TheUnitSystemsDialogSetsTheVolumeUnitThatTheScreensShow()
+		public void TheUnitSystemsDialogSetsTheVolumeUnitThatTheScreensShowAndAnUndoTakesItBack()
 		{
 			DataManager dm = Load();
 			Dialog.Run(dm, null, null, form =>
@@ -194,6 +194,9 @@ namespace References.Tests
 						combo.PerformClick(b);
 				Assert.Equal("CaBr2 (l)", Caption(znBrWb, "attr_ZnBrWb_Salt1"));
 				Assert.Equal(950 * Barrel, Cell(znBrWb, "rshp_DM_ZnBrWb", "attr_ZnBrWb_Salt1"), 9);
+				Dialog.Idle();
+				Dialog.Click(form, "b_Undo");
+				Assert.Equal("CaBr2 (m3)", Caption(znBrWb, "attr_ZnBrWb_Salt1"));
 			});
 		}
 

@@ -156,6 +156,43 @@ namespace References.Tests
 			return (T)parent.Controls.Find(name, true)[0];
 		}
 
+		/// <summary>
+		/// The first control under the parent with this text (the dialogs name their buttons by text only).
+		/// </summary>
+		public static Control ByText(Control parent, string text)
+		{
+			foreach(Control c in parent.Controls)
+			{
+				Control found = c.Text == text ? c : ByText(c, text);
+				if(found != null)
+					return found;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// The controls of a type under the parent, in their order.
+		/// </summary>
+		public static List<T> All<T>(Control parent) where T : Control
+		{
+			List<T> found = new List<T>();
+			foreach(Control c in parent.Controls)
+			{
+				if(c is T)
+					found.Add((T)c);
+				found.AddRange(All<T>(c));
+			}
+			return found;
+		}
+
+		/// <summary>
+		/// Runs a control's On... method as the user's input does (OnMouseDown, OnValidated, ...).
+		/// </summary>
+		public static void Raise(Control c, string method, EventArgs e)
+		{
+			typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { e });
+		}
+
 		public static GridControl Grid(Control screen, string name)
 		{
 			return Find<GridControl>(screen, name);

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DataModel;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Kernel.Data;
 using Xunit;
@@ -109,6 +110,71 @@ namespace References.Tests
 				combo.SelectedItem = combo.Properties.Items[combo.SelectedIndex == 0 ? 1 : 0];
 				Assert.NotEqual(DMConstants.uss_Default, dm.UnitSystem.ID);
 			});
+		}
+
+		[Fact]
+		public void AClickOnARowIndicatorFocusesTheRowThatRemoveDeletes()
+		{
+			DataManager dm = Dialog.LoadSeed();
+			foreach(string name in new[] { "A", "B", "C" })
+				Dialog.New(dm.GetObjects("DM_AdditionalCharges"), "Name", name);
+			Dialog.Run(dm, null, null, form =>
+			{
+				GridControl gc = Dialog.Grid(form, "rshp_DM_AdditionalCharges");
+				DataGridView table = Dialog.All<DataGridView>(gc)[0];
+				System.Drawing.Rectangle r = table.GetCellDisplayRectangle(-1, 2, false);
+				Dialog.Raise(table, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+				Dialog.Remove(gc);
+				Assert.Equal(new[] { "A", "B" }, Dialog.Shown(gc));
+			});
+		}
+
+		[Fact]
+		public void EachUnitSystemsDialogActionIsOneUndoStepAndARenameShowsInTheCombo()
+		{
+			DataManager dm = Dialog.LoadSeed();
+			DMObject barrel = ((DMObjectList)Dialog.Get(dm.GetObjects("DM_Domains").GetObject(DMConstants.domain_Volume), "Units"))[1];
+			Dialog.Run(dm, null, null, form =>
+			{
+				ComboBoxEdit combo = Dialog.Find<ComboBoxEdit>(form, "cbe_UnitSystems");
+				using(Dialog.OnModal(dialog =>
+				{
+					TextBox name = Dialog.All<TextBox>(dialog)[0];
+					name.Text = "SI";
+					Dialog.Raise(name, "OnValidated", EventArgs.Empty);
+					((Button)Dialog.ByText(dialog, "Add")).PerformClick();
+					Dialog.All<ComboBox>(dialog)[0].SelectedItem = barrel;
+					dialog.Close();
+				}))
+					combo.PerformClick(combo.Properties.Buttons[1]);
+				Assert.Equal("SI", combo.Text);
+				DMObject added = Dialog.ByName(dm.GetObjects("DM_UnitSystems"), "New unit system");
+				Dialog.Idle();
+				Dialog.Click(form, "b_Undo");
+				Assert.Empty((DMObjectList)Dialog.Get(added, "Units"));
+				Dialog.Click(form, "b_Undo");
+				Assert.Equal(new[] { "SI", "Oilfield" }, Dialog.Names(dm.GetObjects("DM_UnitSystems")));
+			});
+		}
+
+		[Fact]
+		public void AMeasureUnitFactorThatIsNotANumberIsDroppedAndAnAddedUnitIsOneUndoStep()
+		{
+			DataManager dm = Dialog.LoadSeed();
+			int count = dm.Modifications.Count;
+			using(MeasureUnits.fMeasureUnits dialog = new MeasureUnits.fMeasureUnits(dm, dm.GetObjects("DM_Domains").GetObject(5)))
+			{
+				dialog.Show();
+				Dialog.All<ListBox>(dialog)[0].SelectedIndex = 1;
+				TextBox factor = Dialog.All<TextBox>(dialog)[2];
+				factor.Text = "abc";
+				Dialog.Raise(factor, "OnValidated", EventArgs.Empty);
+				Assert.Equal(0.45359237.ToString(), factor.Text);
+				Assert.Equal(count, dm.Modifications.Count);
+				((Button)Dialog.ByText(dialog, "Add")).PerformClick();
+				dm.Modifications.Undo();
+				Assert.Equal(count, dm.Modifications.Count);
+			}
 		}
 
 		[Fact]

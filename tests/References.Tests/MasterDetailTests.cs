@@ -42,8 +42,7 @@ namespace References.Tests
 			});
 			Dialog.View(gc).FocusedColumn = Dialog.FindColumn(Dialog.View(gc), column);
 			Dialog.View(gc).ShowEditor();
-			typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-				.Invoke(Dialog.View(gc).ActiveEditor, new object[] { EventArgs.Empty });
+			Dialog.Raise(Dialog.View(gc).ActiveEditor, "OnDoubleClick", EventArgs.Empty);
 			timer.Dispose();
 			Dialog.View(gc).CloseEditor();
 		}
@@ -123,6 +122,26 @@ namespace References.Tests
 			Formation saved = (Formation)DataManager.Load(dm.FileName).GetObjects("DM_Formations")[1];
 			Assert.Equal(new object[] { "Frasnian", "Russia", "Bashkortostan" }, new object[] { saved.Name, saved.Country.Name, saved.State.Name });
 			Assert.Equal(new[] { "Domanik" }, Dialog.Names((IEnumerable)Dialog.Get(saved, "FormationMembers")));
+		}
+
+		[Fact]
+		public void TheCountryLookupOfFormationsListsTheCountriesFromAToZ()
+		{
+			DataManager dm = Dialog.LoadSeed();
+			foreach(string name in new[] { "Norway", "Brazil", "Angola" })
+				Dialog.New(Country.Objects(dm), "Name", name);
+			Dialog.New(dm.GetObjects("DM_Formations"), "Name", "Devonian");
+			Dialog.Run(dm, null, null, form =>
+			{
+				ColumnView view = Dialog.View(Dialog.Grid(Dialog.Open(form, "Formations"), "rshp_DM_Formations"));
+				view.FocusedColumn = Dialog.FindColumn(view, "rshp_Formation_Country");
+				view.ShowEditor();
+				LookUpEdit editor = (LookUpEdit)view.ActiveEditor;
+				editor.ShowPopup();
+				ToolStripDropDown popup = (ToolStripDropDown)typeof(PopupBaseEdit).GetField("popup", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(editor);
+				Assert.Equal(new[] { "Angola", "Brazil", "Norway" }, Dialog.Names(((ListBox)((ToolStripControlHost)popup.Items[0]).Control).Items));
+				editor.ClosePopup();
+			});
 		}
 
 		[Fact]

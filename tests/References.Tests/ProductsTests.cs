@@ -15,17 +15,6 @@ namespace References.Tests
 {
 	public class ProductsTests
 	{
-		private static Control Find(Control parent, string text)
-		{
-			foreach(Control c in parent.Controls)
-			{
-				Control found = c.Text == text ? c : Find(c, text);
-				if(found != null)
-					return found;
-			}
-			return null;
-		}
-
 		private static NavigatorCustomButton Bulletin(Control screen, string tag)
 		{
 			foreach(NavigatorCustomButton b in Dialog.Grid(screen, "rshp_DM_Products").EmbeddedNavigator.Buttons.CustomButtons)
@@ -119,6 +108,42 @@ namespace References.Tests
 		}
 
 		[Fact]
+		public void TheDeleteGlyphThatMudBasesGiveAManufacturerOpensItsListAndKeepsTheValue()
+		{
+			DataManager dm = Dialog.LoadSeed();
+			DMObject maker = Dialog.New(dm.GetObjects("DM_Organizations"), "Name", "Baroid");
+			Dialog.Run(dm, null, null, form =>
+			{
+				GridControl products = Dialog.Grid(Dialog.Open(form, "Mud Bases"), "rshp_DM_Products");
+				Dialog.Append(products);
+				Dialog.Type(products, "rshp_Product_Manufacturer", maker);
+				Dialog.View(products).ShowEditor();
+				GridLookUpEdit editor = (GridLookUpEdit)Dialog.View(products).ActiveEditor;
+				editor.PerformClick(editor.Properties.Buttons[0]);
+				Assert.Same(maker, editor.EditValue);
+				Assert.True(editor.Properties.View.GridControl.Visible);
+			});
+		}
+
+		[Fact]
+		public void HoveringTheBulletinButtonsShowsTheirHints()
+		{
+			Dialog.Run(Dialog.LoadSeed(), null, null, form =>
+			{
+				ControlNavigator navigator = Dialog.Grid(Dialog.Open(form, "Products"), "rshp_DM_Products").EmbeddedNavigator;
+				ToolTip tip = (ToolTip)typeof(ControlNavigator).GetField("toolTip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(navigator);
+				Control window = (Control)typeof(ToolTip).GetField("tooltip_window", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(tip);
+				// Append, Remove, Show, Load: 20 pixels wide, one apart, from x = 2
+				foreach(string hint in new[] { "Show product bulletin", "Load product bulletin" })
+				{
+					Dialog.Raise(navigator, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, hint.StartsWith("Show") ? 54 : 75, navigator.Height / 2, 0));
+					Assert.True(window.Visible);
+					Assert.Equal(hint, window.Text);
+				}
+			});
+		}
+
+		[Fact]
 		public void BulletinIsLoadedFromAChosenFileAsOneChangeAndShownThroughATemporaryFile()
 		{
 			DataManager dm = Dialog.LoadSeed();
@@ -196,8 +221,8 @@ namespace References.Tests
 					foreach(Control c in dialog.Controls)
 						if(c is ComboBox)
 							domain = (c as ComboBox).SelectedItem.ToString();
-					((Button)Find(dialog, "Add")).PerformClick();
-					((Button)Find(dialog, "Close")).PerformClick();
+					((Button)Dialog.ByText(dialog, "Add")).PerformClick();
+					((Button)Dialog.ByText(dialog, "Close")).PerformClick();
 				});
 				editor.PerformClick(editor.Properties.Buttons[1]);
 				Assert.Equal("Mass", domain);

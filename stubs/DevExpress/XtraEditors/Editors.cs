@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -263,10 +264,13 @@ namespace DevExpress.XtraEditors
 		/// <summary>The value stored when a list object is chosen.</summary>
 		protected virtual object GetItemValue(object item) { return item; }
 
+		/// <summary>The button at ActionButtonIndex (0, as the designer leaves it) opens the drop-down, whatever its glyph.</summary>
+		protected bool IsActionButton(EditorButton button) { return Properties.Buttons.IndexOf(button) == 0; }
+
 		protected override void OnButtonClick(EditorButton button)
 		{
 			base.OnButtonClick(button);
-			if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown)
+			if (IsActionButton(button))
 				ShowPopup();
 		}
 
@@ -338,10 +342,11 @@ namespace DevExpress.XtraEditors
 
 		public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
 
+		/// <summary>Setting it shows the item's text again, also when it is the selected item (renamed, say).</summary>
 		public object SelectedItem
 		{
 			get { return EditValue; }
-			set { EditValue = value; }
+			set { EditValue = value; UpdateDisplay(); }
 		}
 
 		/// <summary>Index in the shown (sorted when Properties.Sorted) list, -1 when the value is not in it.</summary>
@@ -401,11 +406,11 @@ namespace DevExpress.XtraEditors
 		protected override string GetItemText(object item) { return Properties.GetDisplayText(GetItemValue(item)); }
 		protected override object GetItemValue(object item) { return Properties.GetValue(item); }
 
-		/// <summary>A Delete button clears the value.</summary>
+		/// <summary>A Delete button other than the action button clears the value.</summary>
 		protected override void OnButtonClick(EditorButton button)
 		{
 			base.OnButtonClick(button);
-			if (button.Kind == ButtonPredefines.Delete)
+			if (button.Kind == ButtonPredefines.Delete && !IsActionButton(button))
 				EditValue = null;
 		}
 	}
@@ -415,6 +420,24 @@ namespace DevExpress.XtraEditors
 		public LookUpEdit() : this(new RepositoryItemLookUpEdit()) { }
 		protected internal LookUpEdit(RepositoryItemLookUpEdit properties) : base(properties) { }
 		public new RepositoryItemLookUpEdit Properties { get { return (RepositoryItemLookUpEdit)base.Properties; } }
+
+		/// <summary>The objects in the order of the columns that have a SortOrder.</summary>
+		protected override IList GetPopupItems()
+		{
+			IEnumerable<object> items = (IEnumerable<object>)base.GetPopupItems();
+			IComparer<object> comparer = Comparer<object>.Create(DevExpress.XtraGrid.Views.Base.ColumnView.CompareKeys);
+			foreach (LookUpColumnInfo c in Properties.Columns)
+			{
+				string field = c.FieldName;
+				Func<object, object> key = o => RepositoryItemLookUpEditBase.GetMember(o, field);
+				IOrderedEnumerable<object> sorted = items as IOrderedEnumerable<object>;
+				if (c.SortOrder == DevExpress.Data.ColumnSortOrder.Ascending)
+					items = sorted != null ? sorted.ThenBy(key, comparer) : items.OrderBy(key, comparer);
+				else if (c.SortOrder == DevExpress.Data.ColumnSortOrder.Descending)
+					items = sorted != null ? sorted.ThenByDescending(key, comparer) : items.OrderByDescending(key, comparer);
+			}
+			return items.ToList();
+		}
 	}
 
 	public partial class GridLookUpEdit : LookUpEditBase

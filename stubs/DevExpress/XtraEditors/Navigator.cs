@@ -219,7 +219,11 @@ namespace DevExpress.XtraEditors
 			if (b != hot)
 			{
 				hot = b;
-				toolTip.SetToolTip(this, b != null ? b.Hint : null);
+				// shown here: under Mono a tooltip text set while the mouse is in the control often never shows
+				if (b != null && !string.IsNullOrEmpty(b.Hint))
+					toolTip.Show(b.Hint, this, e.X, e.Y + 20, toolTip.AutoPopDelay);
+				else
+					toolTip.Hide(this);
 				Invalidate();
 			}
 		}
@@ -228,6 +232,7 @@ namespace DevExpress.XtraEditors
 		{
 			base.OnMouseLeave(e);
 			hot = null;
+			toolTip.Hide(this);
 			Invalidate();
 		}
 

@@ -351,7 +351,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			return text ?? "";
 		}
 
-		static int CompareKeys(object a, object b)
+		internal static int CompareKeys(object a, object b)
 		{
 			if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
 			if (a is string && b is string) return string.Compare((string)a, (string)b, StringComparison.CurrentCultureIgnoreCase);

@@ -39,7 +39,7 @@ namespace DevExpress.XtraEditors
 
 		protected override void OnButtonClick(EditorButton button)
 		{
-			if (Properties.View == null || (button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.DropDown))
+			if (Properties.View == null || !IsActionButton(button))
 			{
 				base.OnButtonClick(button);
 				return;

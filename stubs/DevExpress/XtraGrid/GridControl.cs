@@ -85,6 +85,7 @@ namespace DevExpress.XtraGrid
 			table.CurrentCellChanged += OnCurrentCellChanged;
 			table.CellMouseDown += OnCellMouseDown;
 			table.CellClick += OnCellClick;
+			table.MouseDown += OnTableMouseDown;
 			table.CellDoubleClick += OnCellDoubleClick;
 			table.ColumnHeaderMouseClick += OnHeaderClick;
 			table.KeyPress += OnTableKeyPress;
@@ -524,6 +525,14 @@ namespace DevExpress.XtraGrid
 				if (ed != null && ed.Properties != null)
 					ed.Click += delegate { if (Environment.TickCount - t <= SystemInformation.DoubleClickTime) ed.Properties.RaiseDoubleClick(ed); };
 			}
+		}
+
+		/// <summary>A click on a row's indicator focuses that row, in the focused column (Mono's table raises no cell event for it).</summary>
+		void OnTableMouseDown(object sender, MouseEventArgs e)
+		{
+			DataGridView.HitTestInfo hit = table.HitTest(e.X, e.Y);
+			if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && table.ColumnCount > 0)
+				table.CurrentCell = table[table.CurrentCell != null ? table.CurrentCell.ColumnIndex : 0, hit.RowIndex];
 		}
 
 		void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)
