@@ -108,6 +108,22 @@ namespace References.Tests
 		}
 
 		[Fact]
+		public void TheShippedSeedFillsEveryColumnOfEveryBrinesGrid()
+		{
+			Dialog.Run(Dialog.LoadSeed(), null, null, form =>
+			{
+				foreach(string item in Items)
+					foreach(GridControl gc in Grids(Dialog.Open(form, item)))
+					{
+						ColumnView view = Dialog.View(gc);
+						Assert.True(view.RowCount > 0, item + ": " + gc.Name);
+						foreach(GridColumn c in view.Columns)
+							Assert.True(view.GetRowCellValue(view.RowCount - 1, c) is double, item + ": " + c.Name);
+					}
+			});
+		}
+
+		[Fact]
 		public void VolumeCaptionsAndValuesFollowTheUnitSystemChosenInTheCombo()
 		{
 			DataManager dm = Load();
