@@ -34,20 +34,9 @@ namespace References.Tests
 			return Dialog.LoadSeed(Path.Combine("Data", "Brines.xml"));
 		}
 
-		private static List<GridControl> Grids(Control parent)
-		{
-			List<GridControl> grids = new List<GridControl>();
-			foreach(Control c in parent.Controls)
-				if(c is GridControl)
-					grids.Add((GridControl)c);
-				else
-					grids.AddRange(Grids(c));
-			return grids;
-		}
-
 		private static string Caption(Control screen, string column)
 		{
-			foreach(GridControl gc in Grids(screen))
+			foreach(GridControl gc in Dialog.All<GridControl>(screen))
 			{
 				GridColumn c = Dialog.FindColumn(Dialog.View(gc), column);
 				if(c != null)
@@ -85,7 +74,7 @@ namespace References.Tests
 				{
 					uc_NavItemForm screen = Dialog.Open(form, item);
 					Assert.True(screen.Visible, item);
-					foreach(GridControl gc in Grids(screen))
+					foreach(GridControl gc in Dialog.All<GridControl>(screen))
 					{
 						ColumnView view = Dialog.View(gc);
 						Assert.True(view.RowCount == 2, item + ": " + gc.Name);
@@ -113,7 +102,7 @@ namespace References.Tests
 			Dialog.Run(Dialog.LoadSeed(), null, null, form =>
 			{
 				foreach(string item in Items)
-					foreach(GridControl gc in Grids(Dialog.Open(form, item)))
+					foreach(GridControl gc in Dialog.All<GridControl>(Dialog.Open(form, item)))
 					{
 						ColumnView view = Dialog.View(gc);
 						Assert.True(view.RowCount > 0, item + ": " + gc.Name);
