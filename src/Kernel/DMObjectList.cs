@@ -57,8 +57,7 @@ namespace Kernel.Data
 			int index = items.IndexOf(o);
 			RemoveRaw(index);
 			DataManager.Log(new ObjectDeleted(this, o, index));
-			if(log.Count > start + 1)
-				log.MarkAsGroup(start, log[log.Count - 1].Name);
+			log.MarkAsGroup(start);
 		}
 
 		public DMObject GetObject(int id)

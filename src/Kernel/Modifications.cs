@@ -122,6 +122,15 @@ namespace Kernel.Data
 		}
 
 		/// <summary>
+		/// Folds the entries from startIndex to the end into one undo step named after the last of them.
+		/// </summary>
+		public void MarkAsGroup(int startIndex)
+		{
+			if(startIndex < Count)
+				MarkAsGroup(startIndex, entries[Count - 1].Name);
+		}
+
+		/// <summary>
 		/// The step that Undo() would undo next.
 		/// </summary>
 		public GroupDescriptor GetLastGroupDescriptor()

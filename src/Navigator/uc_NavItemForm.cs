@@ -296,8 +296,7 @@ namespace Navigator
 				TypeDescriptor.GetProperties(row)[path[0]].SetValue(row, target);
 			}
 			TypeDescriptor.GetProperties(target)[path[1]].SetValue(target, e.Value);
-			if(log.Count > start + 1)
-				log.MarkAsGroup(start, log[log.Count - 1].Name);
+			log.MarkAsGroup(start);
 		}
 
 		private void SetLookupSource(RepositoryItem item, EntityDescription target)

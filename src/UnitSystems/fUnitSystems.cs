@@ -144,8 +144,7 @@ namespace UnitSystems
 				SetValue(choice, "Domain", cb.Tag);
 			}
 			SetValue(choice, "Unit", cb.SelectedItem);
-			if(DM.Modifications.Count > start)
-				DM.Modifications.MarkAsGroup(start, DM.Modifications[DM.Modifications.Count - 1].Name);
+			DM.Modifications.MarkAsGroup(start);
 			if(DM.UnitSystem == Selected)
 				DM.UnitSystem = Selected;
 		}
