@@ -176,27 +176,18 @@ namespace References.Tests
 			Dialog.Run(dm, null, null, form =>
 			{
 				uc_NavItemForm znBrWb = Dialog.Open(form, "ZnBr Wb");
-				Timer timer = new Timer() { Interval = 50 };
-				timer.Tick += delegate
-				{
-					Form dialog = null;
-					foreach(Form f in Application.OpenForms)
-						if(f is fUnitSystems)
-							dialog = f;
-					if(dialog == null)
-						return;
-					timer.Stop();
-					foreach(Control panel in dialog.Controls)
-						foreach(Control c in panel.Controls)
-							if(c is ComboBox && ((DMObject)c.Tag).ID == DMConstants.domain_Volume)
-								(c as ComboBox).SelectedItem = Unit(dm, "l");
-					dialog.Close();
-				};
-				timer.Start();
 				ComboBoxEdit combo = Dialog.Find<ComboBoxEdit>(form, "cbe_UnitSystems");
-				foreach(EditorButton b in combo.Properties.Buttons)
-					if(Equals(b.Tag, "UnitSystems"))
-						combo.PerformClick(b);
+				using(Dialog.OnModal(dialog =>
+				{
+					Assert.IsType<fUnitSystems>(dialog);
+					foreach(ComboBox c in Dialog.All<ComboBox>(dialog))
+						if(((DMObject)c.Tag).ID == DMConstants.domain_Volume)
+							c.SelectedItem = Unit(dm, "l");
+					dialog.Close();
+				}))
+					foreach(EditorButton b in combo.Properties.Buttons)
+						if(Equals(b.Tag, "UnitSystems"))
+							combo.PerformClick(b);
 				Assert.Equal("CaBr2 (l)", Caption(znBrWb, "attr_ZnBrWb_Salt1"));
 				Assert.Equal(950 * Barrel, Cell(znBrWb, "rshp_DM_ZnBrWb", "attr_ZnBrWb_Salt1"), 9);
 				Dialog.Idle();
