@@ -585,6 +585,7 @@ namespace References
                     // Once a match is found it stays true. Matching is by ID because the list is
                     // rebuilt from fresh objects.
                     SelectFound = (!SelectFound) && (Select != null) ? usys.ID == Select.ID : SelectFound;
+                    Select = (SelectFound && usys.ID == Select.ID) ? usys : Select;
                 }
                 // Otherwise the selection falls back to the default ID, then to the first entry.
                 if (SelectFound)
