@@ -206,6 +206,9 @@ namespace References
 			if(this.navItem_BitSizes.Tag == button)
 				return new List<Type>() { typeof(DataModel.BitSize) };
 
+			if(this.navItem_BitTypes.Tag == button)
+				return new List<Type>() { typeof(DataModel.BitType) };
+
 			if(this.navItem_Companies.Tag == button)
 				return new List<Type>() { typeof(DataModel.Organization) };
 

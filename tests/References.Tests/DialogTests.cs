@@ -189,6 +189,11 @@ namespace References.Tests
 				GridControl gc = Dialog.Grid(form, "rshp_DM_AdditionalCharges");
 				Assert.Same(charges[1], Dialog.View(gc).GetFocusedRow());
 			});
+			DMObjectList types = dm.GetObjects("DM_BitTypes");
+			foreach(string name in new[] { "PDC", "Roller cone" })
+				Dialog.New(types, "Name", name);
+			Dialog.Run(dm, typeof(BitType), types[1], form =>
+				Assert.Same(types[1], Dialog.View(Dialog.Grid(form, "rshp_DM_BitTypes")).GetFocusedRow()));
 		}
 	}
 }
